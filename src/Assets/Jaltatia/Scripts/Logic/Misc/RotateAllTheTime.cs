@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class RotateAllTheTime : MonoBehaviour {
+	public float speed = 180f;
+	void Update(){
+		transform.Rotate(Vector3.forward * speed * Time.deltaTime);
+	}
+
+}

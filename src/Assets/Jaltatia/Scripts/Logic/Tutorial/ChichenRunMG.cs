@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ChichenRunMG : MonoBehaviour {
+    public ChichenRunMG(){}
+    void Start (){}
+	void Update (){}
+}

@@ -1,0 +1,6 @@
+public enum eTheftTypes {
+    Coin,
+    Emerald,
+    Food,
+    Toy
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class OpenOnCall : MonoBehaviour {
+
+    public GameObject toOpen;
+
+    public void OpenObj()
+    {
+        toOpen.SetActive(true);
+    }
+
+}

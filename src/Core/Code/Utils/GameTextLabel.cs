@@ -1,0 +1,30 @@
+using Google2u.Game;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class GameTextLabel : MonoBehaviour
+{
+    public rowIds id;
+    public TextMeshProUGUI label;
+
+    public int MaterialId;
+    
+    void Awake()
+    {
+        LanguageWizard.LanguageChanged += UpdateText;
+        UpdateText();
+    }
+
+    void OnEnable()
+    {
+        label.SetAllDirty();
+    }
+
+    void UpdateText()
+    {
+        label.font = LanguageWizard.CurrentFont;
+        label.fontMaterial = LanguageWizard.MaterialPack.GetMaterial(MaterialId);
+        label.UpdateText(LanguageWizard.GetGameText(id));
+    }
+}

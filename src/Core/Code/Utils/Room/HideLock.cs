@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class HideLock : MonoBehaviour
+{
+    void Start()
+    {
+        if (TutorialStep.IsFirstTutorialFinished)
+            gameObject.SetActive(false);
+    }
+}

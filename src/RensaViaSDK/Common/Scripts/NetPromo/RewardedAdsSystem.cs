@@ -1,0 +1,10 @@
+using UnityEngine;
+
+
+namespace RensaVia.NetPromo
+{
+    public enum eRewardType
+    {
+        GEMS, COINS
+    }
+}
