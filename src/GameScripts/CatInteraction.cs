@@ -13,7 +13,7 @@ public class CatInteraction : MonoBehaviour
 		instance = this;
 	}
 
-	public void CallCatInteraction(Kitty Caller, eCatInteraction interaction, Action EndCallBack)
+	public void CallCatInteraction(Kitty Caller, eCatInteraction interaction, Action EndCallBack = null)
 	{
 
 		TapInteraction(Caller);
@@ -42,7 +42,7 @@ public class CatInteraction : MonoBehaviour
 	}
 
 
-	public void CallCatInteraction(Doggo Caller, eCatInteraction interaction, Action EndCallBack)
+	public void CallCatInteraction(Doggo Caller, eCatInteraction interaction, Action EndCallBack = null)
 	{
 
 		switch (interaction)

@@ -3,9 +3,6 @@ using UnityEngine;
 using Stores.Components;
 using TMPro;
 
-public enum eCurrencyType {
-    gold, gem, bag
-}
 public class BoutiqueSlot : MonoBehaviour {
     Image _BackgroundRenderer;
 
@@ -67,7 +64,7 @@ public class BoutiqueSlot : MonoBehaviour {
             isNewObj.SetActive(false);
         }
         else {
-            if (obj.currency == eCurrencyType.gold) {
+            if (obj.currency == eCurrencyType.coin) {
                 BackgroundRenderer.color = goldColor;
                 goldCost.text = obj.price + "<sprite=29>";
 

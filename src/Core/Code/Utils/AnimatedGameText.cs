@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Google2u.Game;
+using static Google2u.Game;
 using TMPro;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-using Google2u.Game;
+using static Google2u.Game;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

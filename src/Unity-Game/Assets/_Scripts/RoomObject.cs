@@ -35,6 +35,7 @@ public class RoomObject : MonoBehaviour
     }
 
     public int UniqueId;
+    public System.DateTime roomPoopTimer { get { return DateEvents.GetDate("RoomPoopTimer_" + UniqueId); } }
     public SpecialRoomItem[] SpecialItems;
     public Transform[] SafeNodes;
     public Transform CatBoxNode;

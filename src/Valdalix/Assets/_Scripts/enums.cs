@@ -203,7 +203,8 @@ BFD_LOOP,
     P_AlchademyClick_02,
     P_AlchademyClick_03,
     P_CATBERRIES_Shark,
-    P_PUZZLE_FAIL
+    P_PUZZLE_FAIL,
+    ITEM_SPAWN1, ITEM_SPAWN2
 }
 
 
@@ -221,7 +222,7 @@ public enum eTeams
 [SerializeField]
 public enum eTheftTypes
 {
-    GenericItem, Memento, Gold, Other, Selfie, Boutique, NewDog
+    GenericItem, Memento, Gold, Other, Selfie, Boutique, NewDog, Item = GenericItem
 }
 
 [SerializeField]

@@ -10,7 +10,7 @@ namespace Google2u
 	[System.Serializable]
 	public class @CatTravelTimesRow : IGoogle2uRow
 	{
-		public @int @_Value = (int)0;
+		public int @_Value = (int)0;
 		public @String @_Type = @"";
 		public @String @_SP = @"";
 		public @String @_FR = @"";

@@ -38,7 +38,7 @@ public class BFD_Memento : MonoBehaviour
         }
 
         gameObject.SetActive(true);
-        mementoToUnlock = slot.GetStealValue();
+        mementoToUnlock = slot.GetStealValue(0);
         Debug.Log("MEMENTO: " + mementoToUnlock);
         puzzle.UpdatePuzzle(slot.GetCatSkinID());
         puzzleImage.sprite = puzzle.Pieces[mementoToUnlock].mRenderer.sprite;

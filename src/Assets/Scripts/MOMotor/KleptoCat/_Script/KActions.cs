@@ -1,0 +1,30 @@
+// saved as int (ActualAction_), so none stays 0
+public enum KActions
+{
+    none,
+    idle,
+    anyIdle,
+    walk,
+    jump,
+    sit,
+    stand,
+    touchLeft,
+    touchRight,
+    pet,
+    feed,
+    happy,
+    heroic,
+    dirty,
+    hungry,
+    mad,
+    washing,
+    jumpToPortal,
+    huntRight,
+    huntLeft,
+    hang,
+    sleep,
+    changeNodeList,
+    lick,
+    assLicking,
+    pawLicking
+}

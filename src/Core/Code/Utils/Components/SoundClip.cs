@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class SoundClip : MonoBehaviour
+{
+    public eSoundClips clip;
+
+    public void PlaySound()
+    {
+        SoundManager.instance.PlaySound(clip);
+    }
+}

@@ -1,0 +1,30 @@
+using System.Diagnostics;
+using System.IO;
+
+// Runs the player (player/Program.cs) as a user would: a fresh process, commands on standard input, the save kept in a file.
+static class PlayerRun
+{
+    public static string NewSave()
+    {
+        return Path.Combine(Path.GetTempPath(), "kleptodogs-" + Path.GetRandomFileName() + ".txt");
+    }
+
+    public static string Run(string save, params string[] commands)
+    {
+        string dll = Path.Combine(Path.GetDirectoryName(typeof(PlayerRun).Assembly.Location), "Player.dll");
+        ProcessStartInfo start = new ProcessStartInfo("dotnet", "\"" + dll + "\" --save \"" + save + "\"")
+        {
+            RedirectStandardInput = true,
+            RedirectStandardOutput = true,
+            UseShellExecute = false,
+        };
+        using (Process process = Process.Start(start))
+        {
+            process.StandardInput.Write(string.Join("\n", commands) + "\n");
+            process.StandardInput.Close();
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return output;
+        }
+    }
+}
