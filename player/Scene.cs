@@ -70,9 +70,9 @@ public static partial class Scene
     {
         string name = resourcesPath.Substring(resourcesPath.LastIndexOf('/') + 1);
         GameObject root = Make(name);
-        s_roots.Remove(root);
         build(name);
         Fill(new List<GameObject> { root });
+        s_roots.Remove(root);
         Resources.Register(resourcesPath, root);
         return root;
     }

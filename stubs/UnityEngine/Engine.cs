@@ -99,6 +99,7 @@ namespace UnityEngine
                 s_fixedStep++;
                 Time.s_inFixedStep = true;
                 Broadcast(m => m.FixedUpdate);
+                Physics2D.Step(Time.fixedDeltaTime);
                 Coroutines.Resume(Coroutines.Fixed);
                 Time.s_inFixedStep = false;
             }

@@ -549,7 +549,7 @@ public class Doggo : MonoBehaviour, IPointerClickHandler
         yield return null;
         yield return null;
         yield return null;
-        if (RoomController.CurrentRoomID == -1)
+        if (RoomController.CurrentRoomID == -1 && !MiniGameController.OnMiniGame)
         {
             RoomController.LoadRoom(RoomController.LastRoom);
         }

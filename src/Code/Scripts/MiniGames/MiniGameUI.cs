@@ -23,7 +23,7 @@ public class MiniGameUI : MonoBehaviour
     {
         instructionsIMG.sprite = instructionSprites[value % instructionSprites.Length];
         SetScoreNodeImg(value);
-        label.UpdateText(LanguageWizard.GetGameText("MiniGame_" + value), 0);
+        label.UpdateText(LanguageWizard.GetGameText(Google2u.Game.rowIds.UI_Album_MiniGames), 0);
     }
 
     public void OnEnable()

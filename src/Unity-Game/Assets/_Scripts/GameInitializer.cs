@@ -47,7 +47,7 @@ public class GameInitializer : MonoBehaviour
             }
 
             totalDaysInApp = (UnbiasedTime.Instance.Now() - DateEvents.GetDate("FirstLogin")).Days;
-            if (totalDaysInApp > PlayerPrefs.GetInt("DaysReturn") && totalDaysInApp < 7)
+            if (totalDaysInApp > PlayerPrefs.GetInt("DaysReturn", -1) && totalDaysInApp < 7)
             {
                 if (totalDaysInApp == 0)
                 {

@@ -45,6 +45,7 @@ public class RoomObject : MonoBehaviour
     {
         UpdateRoomItemNodes();
         UpdateRoomDogNodes();
+        polyNavInfo.SetAsMaster();
     }
 
     public void UnloadRoom()

@@ -83,6 +83,16 @@ public class SceneCatController : MonoBehaviour
 
     private void TriggerRoomFill(RoomObject NewRoom)
     {
+        DisableActiveCats();
+        ActiveCats.Clear();
+        SkinPerSceneCat = new Dictionary<int, Kitty>();
+        for (int WCatID = 0; WCatID < MaxCatsCount; WCatID++)
+        {
+            int catindex = KittyShuffle.GetCatAt(NewRoom.UniqueId, WCatID);
+            if (catindex == int.MinValue) continue;
+            FillCatData(catindex, WCatID);
+            ActiveCats.Add(SceneCats[WCatID]);
+        }
     }
 
     public void DisableAllSceneCats(int Value)

@@ -149,7 +149,7 @@ public class KleptoIA : MonoBehaviour
 			actualAction = KActions.assLicking;
 			tutorialFirstAnimation++;
 		}
-		else
+		else if (!TutorialStep.IsFirstTutorialFinished)
 		{
 			actualAction = tutorialActions[Random.Range(0, tutorialActions.Length)];
 		}

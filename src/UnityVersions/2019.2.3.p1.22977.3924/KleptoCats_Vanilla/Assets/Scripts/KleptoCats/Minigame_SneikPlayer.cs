@@ -31,7 +31,7 @@ public class Minigame_SneikPlayer : MonoBehaviour
 
     void Start()
     {
-        int catID = CatManager.GetUnlockedCatID();
+        int catID = PlayerPrefs.GetInt("ActiveDogAtRoom_0", 0);
 
         for (int i = 0; i < cats.Length; i++) {
             cats[i].FillData(CatManager.GetCat(catID, 0));
