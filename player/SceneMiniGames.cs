@@ -22,16 +22,21 @@ public static partial class Scene
             for (int i = 0; i < pack.Materials.Length; i++) pack.Materials[i] = new Material { name = font + " Material " + i };
             Resources.Register("TmProFonts/" + font + "/MaterialPack", pack);
         }
-        // BubblesGame floats its bubbles over the room; a tap on a bubble calls Bubble.Tap
+        // BubblesGame floats its bubbles over the room. A tap on a bubble calls Bubble.Tap, whose "Pop" clip ends
+        // in Bubble.Pop (there are no clips here, so it pops at once). Only MiniGameController hands a minigame
+        // its controller, so the room's BubblesGame has none.
         GameObject bubble = Prefab("MiniGames/Bubble", name =>
         {
             Bubble b = Add<Bubble>(name);
             b.mAnimator = Add<Animator>(name);
             b.clips = new[] { eSoundClips.TAP_POP_RR1_POST, eSoundClips.TAP_POP_RR2_POST };
             Add<Button>(name).onClick.AddListener(b.Tap);
+            Add<Button>(name).onClick.AddListener(b.Pop);
         });
-        Add<BubblesGame>("BubblesGame").BubblePrefab = bubble.GetComponent<Bubble>();
-        Make("BubblesGame").transform.position = new Vector3(0, -3, 0);
+        BubblesGame bubbles = Add<BubblesGame>("BubblesGame");
+        bubbles.BubblePrefab = bubble.GetComponent<Bubble>();
+        bubbles.transform.position = new Vector3(0, -3, 0);
+        Unset(bubbles, "controller");
     }
 
     // Catch, Jump, Bubbles and Dig: MinigameManager.minigames names them, SetMinigame loads one into minigameParent.

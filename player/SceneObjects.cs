@@ -367,7 +367,9 @@ public static partial class Scene
         CatInfoWindow info = cm.catInfo = Popup("Canvas/CatInfo", typeof(CatInfoWindow)).GetComponent<CatInfoWindow>();
         cm.CatInfo = info.gameObject;
         Set(info, "CatProfileImage", Add<Image>("Canvas/CatInfo/Profile"));
-        Set(info, "nameLabel", Add<TMP_InputField>("Canvas/CatInfo/Name"));
+        TMP_InputField nameField = (TMP_InputField)Ui("Canvas/CatInfo/Name", typeof(TMP_InputField)).GetComponent(typeof(TMP_InputField));
+        nameField.textComponent = Txt("Canvas/CatInfo/Name/Text");
+        Set(info, "nameLabel", nameField);
         Set(info, "MementoMessage", Txt("Canvas/CatInfo/Description"));
         info.choseDogBTN = Btn("Canvas/CatInfo/Choose", info.ChoseDog);
         info.dogUI = DogPreview("Canvas/CatInfo/Dog");
