@@ -23,8 +23,8 @@ public static partial class Scene
             Resources.Register("TmProFonts/" + font + "/MaterialPack", pack);
         }
         // BubblesGame floats its bubbles over the room. A tap on a bubble calls Bubble.Tap, whose "Pop" clip ends
-        // in Bubble.Pop (there are no clips here, so it pops at once). Only MiniGameController hands a minigame
-        // its controller, so the room's BubblesGame has none.
+        // in Bubble.Pop (there are no clips here, so it pops at once). The scene holds a copy of its prefab, which
+        // has no MiniGameController: only MiniGameController.LoadMiniGame hands a minigame one.
         GameObject bubble = Prefab("MiniGames/Bubble", name =>
         {
             Bubble b = Add<Bubble>(name);
@@ -33,10 +33,10 @@ public static partial class Scene
             Add<Button>(name).onClick.AddListener(b.Tap);
             Add<Button>(name).onClick.AddListener(b.Pop);
         });
-        BubblesGame bubbles = Add<BubblesGame>("BubblesGame");
-        bubbles.BubblePrefab = bubble.GetComponent<Bubble>();
+        GameObject bubbles = Prefab("MiniGames/BubblesGame", name => Add<BubblesGame>(name).BubblePrefab = bubble.GetComponent<Bubble>());
+        Keep(bubbles, "controller");
         bubbles.transform.position = new Vector3(0, -3, 0);
-        Unset(bubbles, "controller");
+        UnityEngine.Object.Instantiate(bubbles).name = "BubblesGame";
     }
 
     // Catch, Jump, Bubbles and Dig: MinigameManager.minigames names them, SetMinigame loads one into minigameParent.
@@ -175,7 +175,7 @@ public static partial class Scene
     {
         Minigame_CatcherReward reward = Add<Minigame_CatcherReward>(parent + "/" + name);
         reward.spriteRenderer = Add<SpriteRenderer>(parent + "/" + name);
-        reward.spriteRenderer.sprite = Sprites(name, 1)[0];
+        reward.spriteRenderer.sprite = Blank(name);
         Make(parent + "/" + name, typeof(BoxCollider2D));
         reward.fishSpeed = new[] { Curve(0, 1) };
         reward.gameObject.SetActive(false);
@@ -192,7 +192,7 @@ public static partial class Scene
             puzzle.Colors = new[] { Color.red, new Color(1, 1, 0, 1), new Color(0, 0, 1, 1), Color.green, Color.magenta };
             puzzle.buttons = new Button[puzzle.Colors.Length];
             for (int i = 0; i < puzzle.buttons.Length; i++) puzzle.buttons[i] = Key(name + "/Flower_" + i, puzzle, "EnterInput", i);
-            puzzle.Pearls = Pearls(name, puzzle);
+            puzzle.Pearls = Pearls(name);
             puzzle.ResetColor = puzzle.IdleColor = Color.white;
             puzzle.CorrectColors = Color.green;
         }), "PuzzleUI");
@@ -228,7 +228,7 @@ public static partial class Scene
         {
             RoomPuzzleAction puzzle = Add<RoomPuzzleAction>(name);
             for (int i = 0; i < 4; i++) Key(name + "/Arrow_" + i, puzzle, "EnterInput", i);
-            puzzle.Pearls = Pearls(name, puzzle);
+            puzzle.Pearls = Pearls(name);
             puzzle.ResetColor = puzzle.IdleColor = Color.white;
             puzzle.CorrectColors = Color.green;
         }), "PuzzleUI");
@@ -252,22 +252,30 @@ public static partial class Scene
             }
             Set(puzzle, "Ingredients", ingredients);
             puzzle.Sprites = Sprites("Ingredient", 7);
-            puzzle.Pearls = Pearls(name, puzzle);
+            puzzle.Pearls = Pearls(name);
             puzzle.ResetColor = puzzle.IdleColor = Color.white;
             puzzle.CorrectColors = Color.green;
         }), "PuzzleUI");
     }
 
-    // Fill gives an empty reference an object of its own; these stay empty, as the inspector left them
-    // (what Fill made for them stays behind, inactive).
+    // Fill gives an empty reference an object of its own; these stay empty, as the inspector left them. What Fill
+    // made for them is put away in an asset of its own, out of the prefab and the scene.
+    static GameObject s_unused;
+
     static void Keep(GameObject prefab, string field)
     {
         Component owner = Array.Find(prefab.GetComponents<Component>(), c => c.GetType().GetField(field) != null);
-        ((Component)owner.GetType().GetField(field).GetValue(owner)).gameObject.SetActive(false);
-        owner.GetType().GetField(field).SetValue(owner, null);
+        FieldInfo info = owner.GetType().GetField(field);
+        if (s_unused == null)
+        {
+            s_unused = new GameObject("Unused");
+            Resources.Register("Scene/Unused", s_unused);
+        }
+        ((Component)info.GetValue(owner)).transform.SetParent(s_unused.transform, false);
+        info.SetValue(owner, null);
     }
 
-    static Image[] Pearls(string name, RoomPuzzle puzzle)
+    static Image[] Pearls(string name)
     {
         Image[] pearls = new Image[6];
         for (int i = 0; i < pearls.Length; i++) pearls[i] = At<Image>(name + "/Pearls/Pearl_" + i, i - 2.5f, -2);
@@ -295,10 +303,12 @@ public static partial class Scene
         for (int i = 0; i < 3; i++)
         {
             menu.games[i] = Make(name + "/Game_" + i);
+            string game = "Game_" + i;
+            Add<Button>(name + "/" + game).onClick.AddListener(() => menu.TapInGame(game));
             menu.lights[i] = Add<Image>(name + "/Lights/Light_" + i);
         }
-        menu.lightOn = Sprites("LightOn", 1)[0];
-        menu.lightOff = Sprites("LightOff", 1)[0];
+        menu.lightOn = Blank("LightOn");
+        menu.lightOff = Blank("LightOff");
         Add<Button>(name + "/Back").onClick.AddListener(menu.Back);
         Key(name + "/Next", menu, "ChangeGame", 1);
         Key(name + "/Previous", menu, "ChangeGame", -1);
@@ -321,7 +331,7 @@ public static partial class Scene
                 string folder = "Boutique/" + wear.type + "/" + i.ToString("D3") + "/";
                 foreach (string part in wear.type == eBoutiqueTypes.Shirt ? new[] { "side", "paws" } : new[] { "front" })
                 {
-                    Resources.Register(folder + part, Sprites(wear.type + "_" + i.ToString("D3") + "_" + part, 1)[0]);
+                    Resources.Register(folder + part, Blank(wear.type + "_" + i.ToString("D3") + "_" + part));
                 }
             }
             Resources.Register("Boutique/Scriptable/Types/" + names[t], type);
@@ -339,12 +349,15 @@ public static partial class Scene
     static Sprite[] Sprites(string name, int count)
     {
         Sprite[] sprites = new Sprite[count];
-        for (int i = 0; i < count; i++)
-        {
-            sprites[i] = (Sprite)Activator.CreateInstance(typeof(Sprite), true);
-            sprites[i].name = name + "_" + i;
-        }
+        for (int i = 0; i < count; i++) sprites[i] = Blank(name + "_" + i);
         return sprites;
+    }
+
+    static Sprite Blank(string name)
+    {
+        Sprite sprite = (Sprite)Activator.CreateInstance(typeof(Sprite), true);
+        sprite.name = name;
+        return sprite;
     }
 
     // a curve through these values at even steps from 0 to 1

@@ -60,10 +60,7 @@ public static partial class Scene
         sound.ShedMusicClip = Clip(eSoundClips.Cabin_Ambience, 30f);
 
         ParticleManager particles = Add<ParticleManager>("Managers/ParticleManager");
-        particles.ParticleSprites = Sprites("Particle", 3);
-        particles.ParticleSprites[0].name = "Coin";
-        particles.ParticleSprites[1].name = "Gem";
-        particles.ParticleSprites[2].name = "Fish";
+        particles.ParticleSprites = new[] { Art("Coin"), Art("Gem"), Art("Fish") };
         particles.ParticleTargets = new[] { Ui("Canvas/Main/CurrencyGroup/Coins").transform, Ui("Canvas/Main/CurrencyGroup/Gems").transform };
         GameEmmiterController emitters = Add<GameEmmiterController>("Managers/GameEmmiterController");
         emitters.emitters = Array.ConvertAll((eEmitterType[])Enum.GetValues(typeof(eEmitterType)), e => Add<ParticleSystem>("Managers/GameEmmiterController/" + e));
@@ -98,8 +95,11 @@ public static partial class Scene
         Off(dog.itemRenderer.gameObject);
         dog.itemTextGO = Off(Ui("Canvas/ItemText"));
         dog.descriptionLabel = Txt("Canvas/ItemText/Description");
-        dog.itemShareBtn = Btn("Canvas/ItemText/Share", () => PopUpManager.instance.OpenPopUp(CanvasManager.instance.ShareCatWindow)).gameObject;
-        dog.repeatedItemShareBtn = Btn("Canvas/ItemText/ShareRepeated", () => PopUpManager.instance.OpenPopUp(CanvasManager.instance.ShareCatWindow)).gameObject;
+        dog.itemShareBtn = Share("Canvas/ItemText/Share", eTheftTypes.Item).gameObject;
+        dog.repeatedItemShareBtn = Share("Canvas/ItemText/ShareRepeated", eTheftTypes.Gold).gameObject;
+        ShareTimer shareTimer = Add<ShareTimer>("Canvas/ItemText/Share");
+        shareTimer.timerFill = Add<Image>("Canvas/ItemText/Share/Timer");
+        shareTimer.coins = new[] { Ui("Canvas/ItemText/Share/Coin_0"), Ui("Canvas/ItemText/Share/Coin_1"), Ui("Canvas/ItemText/Share/Coin_2") };
         Make("AnimalEvents/GemDog").transform.position = new Vector3(3, -3, 0);
         Off(Make("WorldHand"));
     }
@@ -144,11 +144,15 @@ public static partial class Scene
         interaction.catFeedInteraction = Add<CatFeedInteraction>("Canvas/CatInteraction/Feed");
         interaction.catFeedInteraction.FishObject = Add<Image>("Canvas/CatInteraction/Feed/Fish");
         interaction.catFeedInteraction.Fishes = Sprites("Fish", 4);
-        Off(interaction.catFeedInteraction.FishObject.gameObject);
+        Off(interaction.catFeedInteraction.gameObject);
         interaction.catPetInteraction = Add<CatPetinteraction>("Canvas/CatInteraction/Pet");
-        interaction.catPetInteraction.PettingHand = Off(Ui("Canvas/CatInteraction/Pet/Hand"));
+        interaction.catPetInteraction.PettingHand = Ui("Canvas/CatInteraction/Pet/Hand");
+        Off(interaction.catPetInteraction.gameObject);
         interaction.catWashInteraction = Add<CatWashInteraction>("Canvas/CatInteraction/Wash");
-        interaction.catWashInteraction.WashHand = Off(Ui("Canvas/CatInteraction/Wash/Hand"));
+        interaction.catWashInteraction.WashHand = Ui("Canvas/CatInteraction/Wash/Hand");
+        Off(interaction.catWashInteraction.gameObject);
+        // the cats' layer (0): the fish and hands find the cat's collider
+        interaction.catFeedInteraction.CatMask = interaction.catPetInteraction.CatMask = interaction.catWashInteraction.CatMask = 1;
         Set(Add<CatInteraction>("Managers/CatInteraction"), "catInteractionUI", interaction);
 
         SceneNameManager names = Add<SceneNameManager>("Canvas/SceneName");
@@ -207,12 +211,12 @@ public static partial class Scene
         Loc("Canvas/Settings/Title", "UI_Album_Settings");
         Add<Image>("Canvas/Settings/Flag");
         SetLanguageFlag flag = Add<SetLanguageFlag>("Canvas/Settings/Flag");
-        flag.englishFlag = Sprites("Flag_English", 1)[0];
+        flag.englishFlag = Art("Flag_English");
         List<languageFlag> flags = new List<languageFlag>();
         foreach (SystemLanguage language in LanguageWizard.supportedLanguages)
         {
             SystemLanguage chosen = language;
-            flags.Add(new languageFlag { language = language, flag = Sprites("Flag_" + language, 1)[0] });
+            flags.Add(new languageFlag { language = language, flag = Art("Flag_" + language) });
             Btn("Canvas/Settings/Languages/" + language, () => LanguageWizard.SetLanguage(chosen));
         }
         flag.allFlags = flags.ToArray();
@@ -222,6 +226,19 @@ public static partial class Scene
         Btn("Canvas/Settings/SoundOff", sound.MuteSound);
         Loc("Canvas/Settings/SoundLabel", "settings_sound");
         Btn("Canvas/Settings/Close", () => s_popups.Back());
+
+        // the menu button opens and closes the menu; Settings' tabs (the last one in front); the Google Play button
+        MenuToggler toggler = Add<MenuToggler>("Canvas/Main/UpperGroup/MenuButton");
+        Set(toggler, "ChildMenu", menu.gameObject);
+        Btn("Canvas/Main/UpperGroup/MenuButton", toggler.ToggleMenu);
+        TabSelector tabs = Add<TabSelector>("Canvas/Settings/Tabs");
+        foreach (string name in new[] { "Language", "Sound" })
+        {
+            Tab tab = tabs.MainTab = Add<Tab>("Canvas/Settings/Tabs/" + name);
+            tab.button = Btn("Canvas/Settings/Tabs/" + name, () => tabs.TriggerTab(tab));
+            tab.Content = Off(Ui("Canvas/Settings/Tabs/" + name + "/Content"));
+        }
+        Add<ImageSwapGoogleiOS>("Canvas/Settings/GooglePlay").img = Add<Image>("Canvas/Settings/GooglePlay");
     }
 
     // the dog's menus: at home (feed, pet, wash, go, info, dress), away (timer, bell, minigames, ads)
@@ -387,7 +404,7 @@ public static partial class Scene
             ItemLogPage logPage = items.pages[p] = Add<ItemLogPage>(page);
             logPage.transform.localPosition = new Vector3(1000 * p, 0, 0);
             Set(logPage, "SlotsParent", Ui(page + "/Slots"));
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < ItemLogPage.totalSlots; i++)
             {
                 ItemSlot slot = Add<ItemSlot>(page + "/Slots/Slot_" + i);
                 slot.ItemRenderer = Add<Image>(page + "/Slots/Slot_" + i);
@@ -402,7 +419,7 @@ public static partial class Scene
         items.SelectedItemImage = Add<Image>("Canvas/ItemsLog/Selected");
         items.DescriptionLabel = Txt("Canvas/ItemsLog/Description");
         items.ItemCountLabel = Txt("Canvas/ItemsLog/Count");
-        items.PageCircles = Circles("Canvas/ItemsLog/Circles", 9);
+        items.PageCircles = Circles("Canvas/ItemsLog/Circles", 12); // a room holds up to 100 items: 12 pages of 9
         items.PageIndexToken = Ui("Canvas/ItemsLog/Circles/Token").transform;
         Btn("Canvas/ItemsLog/Next", () => items.ChangePage(1));
         Btn("Canvas/ItemsLog/Previous", () => items.ChangePage(-1));
@@ -474,7 +491,15 @@ public static partial class Scene
             BoutiqueLogPage logPage = shop.pagesShop[p] = Add<BoutiqueLogPage>(page);
             logPage.transform.localPosition = new Vector3(1000 * p, 0, 0);
             Set(logPage, "SlotsParent", Ui(page + "/Slots"));
-            for (int i = 0; i < 12; i++) Btn(page + "/Slots/Slot_" + i, Add<BoutiqueSlot>(page + "/Slots/Slot_" + i).OnTap);
+            for (int i = 0; i < 12; i++)
+            {
+                BoutiqueSlot slot = Add<BoutiqueSlot>(page + "/Slots/Slot_" + i);
+                slot.goldColor = new Color(1, 0.8f, 0.2f, 1);
+                slot.gemColor = new Color(0.6f, 0.3f, 0.9f, 1);
+                slot.ownColor = new Color(0.3f, 0.6f, 1, 1);
+                slot.selectedColor = Color.green;
+                Btn(page + "/Slots/Slot_" + i, slot.OnTap);
+            }
         }
         shop.pagesShop[0].LinkedPage = shop.pagesShop[1];
         shop.pagesShop[1].LinkedPage = shop.pagesShop[0];
@@ -484,15 +509,28 @@ public static partial class Scene
         string[] slots = { "hatSlot", "faceSlot", "neckSlot", "shoesSlot" };
         for (int i = 0; i < slots.Length; i++)
         {
-            BoutiqueUISelected slot = Add<BoutiqueUISelected>("Canvas/Boutique/Worn/" + slots[i]);
+            int type = i;
+            BoutiqueUISelected slot = Add<BoutiqueUISelected>("Canvas/Boutique/Worn/" + (eBoutiqueTypes)i);
             slot.type = (eBoutiqueTypes)i;
+            slot.unequipBtn = Btn("Canvas/Boutique/Worn/" + (eBoutiqueTypes)i + "/Unequip", () => shop.UnEquipObj(type)).gameObject;
             shop.GetType().GetField(slots[i]).SetValue(shop, slot);
+            Btn("Canvas/Boutique/Tabs/" + (eBoutiqueTypes)i, () => shop.SetShop(type));
         }
+        shop.buyBtn = Btn("Canvas/Boutique/Buy", shop.Buy).image;
+        shop.readyBtn = Btn("Canvas/Boutique/Ready", shop.EquipItem).image;
+        shop.goldBtn = Add<Image>("Canvas/Boutique/Buy/Coins");
+        shop.gemsBtn = Add<Image>("Canvas/Boutique/Buy/Gems");
+        shop.plusBtn = Add<Image>("Canvas/Boutique/Buy/Plus");
+        shop.dresserIcon = Btn("Canvas/Boutique/Toggle", shop.ToggleShop).image;
+        Btn("Canvas/Boutique/NextDog", shop.NextCat);
+        Btn("Canvas/Boutique/PreviousDog", shop.PreviousCat);
+        Btn("Canvas/Boutique/Next", () => shop.ChangePage(1));
+        Btn("Canvas/Boutique/Previous", () => shop.ChangePage(-1));
         shop.colorChangeOBJs = new[] { Add<Image>("Canvas/Boutique/Background") };
         shop.noItemsShop = Off(Ui("Canvas/Boutique/NoItemsShop"));
         shop.noItemsOwn = Off(Ui("Canvas/Boutique/NoItemsOwn"));
-        shop.goldTxt = Txt("Canvas/Boutique/Buy/Coins");
-        shop.gemsTxt = Txt("Canvas/Boutique/Buy/Gems");
+        shop.goldTxt = Txt("Canvas/Boutique/Buy/Coins/Text");
+        shop.gemsTxt = Txt("Canvas/Boutique/Buy/Gems/Text");
         shop.shareNewLook = Off(Ui("Canvas/ShareNewLook"));
         Unset(shop, "selectedHat", "selectedFace", "selectedNeck", "selectedShoes", "actualSelected");
         Btn("Canvas/Boutique/Close", () => s_popups.Back());
@@ -525,7 +563,7 @@ public static partial class Scene
         DogCard card = newDog.dogCard = Popup("Canvas/DogCard", typeof(DogCard)).GetComponent<DogCard>();
         card.DogLog = cm.CatLog.gameObject;
         card.backgrounds = new[] { Ui("Canvas/DogCard/Background_0"), Ui("Canvas/DogCard/Background_1"), Ui("Canvas/DogCard/Background_2") };
-        card.shareBTN = Btn("Canvas/DogCard/Share", () => s_popups.OpenPopUp(cm.ShareCatWindow)).gameObject;
+        card.shareBTN = Share("Canvas/DogCard/Share", eTheftTypes.NewDog).gameObject;
         card.dogName = Txt("Canvas/DogCard/Name");
         card.dogText = Txt("Canvas/DogCard/Text");
         card.uiDOG = DogPreview("Canvas/DogCard/Dog");
@@ -549,15 +587,17 @@ public static partial class Scene
 
         BFDTakeScreenshotAndShare share = Popup("Canvas/ShareCat", typeof(BFDTakeScreenshotAndShare)).GetComponent<BFDTakeScreenshotAndShare>();
         cm.ShareCatWindow = share.gameObject;
-        share.screeenShotArea = Ui("Canvas/ShareCat/Area").GetComponent<RectTransform>();
-        share.screenshotCamera = Make("Main Camera").GetComponent<Camera>();
-        share.toDisableAtEnd = Add<CanvasGroup>("Canvas/ShareCat");
-        share.logo = Off(Ui("Canvas/ShareCat/Area/Logo"));
-        share.goToHide = new[] { Make("Canvas/ShareCat/Share") };
-        share.goToShow = new[] { share.logo };
-        share.canvasToHide = new[] { cm.mainGroup };
-        Btn("Canvas/ShareCat/Share", share.TakeRectScreenshot);
-        Btn("Canvas/ShareCat/ShareRoom", share.TakeFullRoomScreenShot);
+        share.rewardType = eTheftTypes.Selfie;
+        Share("Canvas/ShareCat/Share", eTheftTypes.Selfie);
+        Btn("Canvas/ShareCat/ShareRoom", Add<BFDTakeScreenshotAndShare>("Canvas/ShareCat/Share").TakeFullRoomScreenShot);
+        Share("Canvas/ShareNewLook/Share", eTheftTypes.Boutique);
+        Btn("Canvas/ShareNewLook/Close", () => s_popups.Back());
+        SpecialDealUI roomDeal = Add<SpecialDealUI>("Canvas/SpecialDeal");
+        roomDeal.specialDeals = new GameObject[4];
+        for (int i = 0; i < 4; i++) roomDeal.specialDeals[i] = Ui("Canvas/SpecialDeal/Deal_" + i);
+        roomDeal.TimeLeftLabel = Txt("Canvas/SpecialDeal/TimeLeft");
+        roomDeal.roomDealLabel = Txt("Canvas/SpecialDeal/Room");
+        Add<RoomDealRoomName>("Canvas/SpecialDeal/Room").roomText = roomDeal.roomDealLabel;
         Btn("Canvas/ShareCat/Close", () => s_popups.Back());
 
         cm.SafeWindow = Popup("Canvas/Safe");
@@ -656,6 +696,21 @@ public static partial class Scene
         return Add<DealNotification>("Canvas/Main/NotificationsArea/" + name);
     }
 
+    // a share button: its BFDTakeScreenshotAndShare takes the screen, shares it with the text of its kind and pays
+    static Button Share(string path, eTheftTypes kind)
+    {
+        BFDTakeScreenshotAndShare share = (BFDTakeScreenshotAndShare)Ui(path, typeof(BFDTakeScreenshotAndShare)).GetComponent(typeof(BFDTakeScreenshotAndShare));
+        share.rewardType = kind;
+        share.screeenShotArea = Make("Canvas").GetComponent<RectTransform>();
+        share.screenshotCamera = Off(Make("ScreenshotCamera", typeof(Camera))).GetComponent<Camera>();
+        share.logo = Off(Ui("Canvas/ShareLogo"));
+        share.goToHide = new GameObject[0];
+        share.goToShow = new GameObject[0];
+        share.canvasToHide = new[] { Add<CanvasGroup>("Canvas/Main") };
+        share.toDisableAtEnd = Add<CanvasGroup>(path);
+        return Btn(path, share.TakeScreenshot);
+    }
+
     static AnimatedGameText Chat(string path)
     {
         AnimatedGameText chat = (AnimatedGameText)Ui(path, typeof(AnimatedGameText)).GetComponent(typeof(AnimatedGameText));
@@ -701,6 +756,13 @@ public static partial class Scene
         dragger.Content = Ui(path + "/Content").transform;
         dragger.PageWidth = pageWidth;
         return dragger;
+    }
+
+    static Sprite Art(string name)
+    {
+        Sprite sprite = Sprites(name, 1)[0];
+        sprite.name = name;
+        return sprite;
     }
 
     static AudioClip Clip(eSoundClips clip, float length)

@@ -178,6 +178,12 @@ namespace UnityEngine
             Vector3 s = WorldToScreenPoint(position);
             return new Vector3(s.x / pixelWidth, s.y / pixelHeight, s.z);
         }
+
+        public override string Describe()
+        {
+            Vector3 c = transform.position;
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "size: {0:0.##}, at: {1:0.##} {2:0.##}", orthographicSize, c.x, c.y);
+        }
     }
 
     public static class RectTransformUtility

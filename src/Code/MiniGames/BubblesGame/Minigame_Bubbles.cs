@@ -50,7 +50,7 @@ public class Minigame_Bubbles : MonoBehaviour
         }
         runMinigame = Run();
         StartCoroutine(runMinigame);
-        xPixelValue = ((topLeftForX.localPosition.x - topRightForX.localPosition.x) / Screen.width)*0.875f;
+        xPixelValue = ((topRightForX.localPosition.x - topLeftForX.localPosition.x) / Screen.width)*0.875f;
 
         lastTouch = Time.time;
     }
@@ -58,7 +58,7 @@ public class Minigame_Bubbles : MonoBehaviour
     IEnumerator Start()
     {
         yield return null;
-        xPixelValue = ((topLeftForX.localPosition.x - topRightForX.localPosition.x) / Screen.width)*0.875f;
+        xPixelValue = ((topRightForX.localPosition.x - topLeftForX.localPosition.x) / Screen.width)*0.875f;
         
     }
 
