@@ -108,12 +108,16 @@ public static partial class Scene
     static void Canvas()
     {
         GameObject canvas = Ui("Canvas", typeof(CanvasManager));
+        // 1920 canvas pixels span the camera's 7.3 units, so the album pages' loops (at 5.55 and 8.9 units) hold still
         canvas.transform.localScale = Vector3.one * 0.0038f;
         CanvasManager cm = canvas.GetComponent<CanvasManager>();
         cm.mainGroup = Add<CanvasGroup>("Canvas/Main");
         cm.UpperGroup = Add<CanvasGroup>("Canvas/Main/UpperGroup");
         cm.CurrencyGroup = Add<CanvasGroup>("Canvas/Main/CurrencyGroup");
         cm.Hand = Off(Ui("Canvas/Hand")).transform;
+        cm.FadeScreen = Add<CanvasGroup>("Canvas/FadeScreen");
+        cm.FadeScreen.alpha = 0;
+        Off(cm.FadeScreen.gameObject);
         cm.WorldHand = Make("WorldHand").transform;
         cm.NotificationsArea = Off(Ui("Canvas/Main/NotificationsArea", typeof(VerticalLayoutGroup)));
         cm.notificationGroups = new[] { cm.NotificationsArea.GetComponent<VerticalLayoutGroup>() };
@@ -151,8 +155,8 @@ public static partial class Scene
         interaction.catWashInteraction = Add<CatWashInteraction>("Canvas/CatInteraction/Wash");
         interaction.catWashInteraction.WashHand = Ui("Canvas/CatInteraction/Wash/Hand");
         Off(interaction.catWashInteraction.gameObject);
-        // the cats' layer (0): the fish and hands find the cat's collider
-        interaction.catFeedInteraction.CatMask = interaction.catPetInteraction.CatMask = interaction.catWashInteraction.CatMask = 1;
+        // the cats' layer (8): the fish and hands find the cat's collider
+        interaction.catFeedInteraction.CatMask = interaction.catPetInteraction.CatMask = interaction.catWashInteraction.CatMask = 1 << 8;
         Set(Add<CatInteraction>("Managers/CatInteraction"), "catInteractionUI", interaction);
 
         SceneNameManager names = Add<SceneNameManager>("Canvas/SceneName");
@@ -262,7 +266,10 @@ public static partial class Scene
             int id = (int)care;
             menu.InteractionButtons[id] = Btn("Canvas/DogMenu/Interactable/" + care, () => Doggo.instance.CallMoodAction(id));
         }
-        Btn("Canvas/DogMenu/Interactable/Go", () => Doggo.instance.SendToSteal());
+        StealSendCounter sent = Add<StealSendCounter>("Canvas/DogMenu/Interactable");
+        Set(sent, "sendButton", Btn("Canvas/DogMenu/Interactable/Go", () => Doggo.instance.SendToSteal()));
+        Set(sent, "totalDogsSendedText", Txt("Canvas/DogMenu/Interactable/Sent"));
+        Set(sent, "explinationButton", Btn("Canvas/DogMenu/Interactable/Explanation", null));
         Btn("Canvas/DogMenu/Interactable/Info", () => CanvasManager.instance.EnableCatInfo(Doggo.instance.GetDog()));
         GameObject boutique = Popup("Canvas/Boutique");
         Btn("Canvas/DogMenu/Interactable/Dress", () => s_popups.CloseAllAndOpen(boutique));
@@ -474,7 +481,6 @@ public static partial class Scene
         rooms.timerUI = Add<Image>("Canvas/RoomSelector/Counter/Timer");
         rooms.dogAnimation = Sprites("DogTimer", 11);
         rooms.popMngr = s_popups;
-        rooms.toLoadLater = null;
         Unset(rooms, "toLoadLater");
         Btn("Canvas/RoomSelector/Go", () => rooms.SelectRoom());
         Btn("Canvas/RoomSelector/Close", () => s_popups.Back());
@@ -578,16 +584,24 @@ public static partial class Scene
         bfd.bfdMemento.bfdAudio = Add<BFD_Audio>("Canvas/BFDMemento");
         bfd.bfdMemento.puzzle = Add<MementoPuzzleDrawer>("Canvas/BFDMemento/Puzzle");
         Unset(bfd.bfdMemento.puzzle, "SpawnedMemento");
+        bfd.bfdMemento.puzzle.Pieces = new List<MementoPuzzlePiece>();
+        for (int i = 0; i < MementoManager.MementoLimit; i++) bfd.bfdMemento.puzzle.Pieces.Add(Ui("Canvas/BFDMemento/Puzzle/Piece_" + i, typeof(Image), typeof(MementoPuzzlePiece)).GetComponent<MementoPuzzlePiece>());
         bfd.bfdNewCat = Popup("Canvas/BFDNewCat", typeof(BFD_NewCat)).GetComponent<BFD_NewCat>();
         bfd.bfdNewCat.kitty = Add<BFDKitty>("Canvas/BFDNewCat/Cat");
         bfd.bfdNewCat.bfdAudioPre = Add<BFD_Audio>("Canvas/BFDNewCat/AudioPre");
         bfd.bfdNewCat.bfdAudioOn = Add<BFD_Audio>("Canvas/BFDNewCat/AudioOn");
         bfd.bfdNewCat.popMngr = pm;
+        bfd.bfdNewCat.OkButton = Btn("Canvas/BFDNewCat/Ok", bfd.bfdNewCat.CallCatPurchase).GetComponent<RectTransform>();
+        bfd.bfdNewCat.NotNowButton = Add<CanvasGroup>("Canvas/BFDNewCat/NotNow");
+        Btn("Canvas/BFDNewCat/NotNow", bfd.bfdNewCat.DisableBFD);
+        bfd.bfdItem.PlaceButton = Btn("Canvas/BFDItem/Place", bfd.bfdItem.Disable).GetComponent<RectTransform>();
+        bfd.bfdItem.TapBlocker = Off(Ui("Canvas/BFDItem/TapBlocker"));
+        bfd.bfdItem.BFDNode = Off(Ui("Canvas/BFDItem/Node"));
+        Btn("Canvas/BFDMemento/Ok", bfd.bfdMemento.Disable);
+        Btn("Canvas/BFDMemento/Puzzle", bfd.bfdMemento.CallUnlockPiece);
         cm.standingCat = Add<BFDKitty>("Canvas/StandingCat");
 
-        BFDTakeScreenshotAndShare share = Popup("Canvas/ShareCat", typeof(BFDTakeScreenshotAndShare)).GetComponent<BFDTakeScreenshotAndShare>();
-        cm.ShareCatWindow = share.gameObject;
-        share.rewardType = eTheftTypes.Selfie;
+        cm.ShareCatWindow = Popup("Canvas/ShareCat");
         Share("Canvas/ShareCat/Share", eTheftTypes.Selfie);
         Btn("Canvas/ShareCat/ShareRoom", Add<BFDTakeScreenshotAndShare>("Canvas/ShareCat/Share").TakeFullRoomScreenShot);
         Share("Canvas/ShareNewLook/Share", eTheftTypes.Boutique);

@@ -102,7 +102,7 @@ public static partial class Scene
     // the cat: one animator per action under AnimatorHolder, its menu (CatOptionCanvas) and portal
     static void Cat(string name)
     {
-        Make(name, typeof(PolyNavAgent), typeof(Kitty), typeof(KleptoIA), typeof(CatMood), typeof(SortAxis), typeof(BoxCollider2D));
+        Make(name, typeof(PolyNavAgent), typeof(Kitty), typeof(KleptoIA), typeof(CatMood), typeof(SortAxis), typeof(BoxCollider2D)).layer = 8; // CatMask
         KleptoIA ia = Add<KleptoIA>(name);
         Array actions = Enum.GetValues(typeof(KActions));
         ia.animComponents = new AnimationComponent[actions.Length - 1];

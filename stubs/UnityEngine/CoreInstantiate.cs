@@ -45,6 +45,7 @@ namespace UnityEngine
         {
             GameObject go = new GameObject(source.m_name, true);
             go.m_active = source.m_active;
+            go.layer = source.layer;
             map[source] = go;
             foreach (Component c in source.m_components)
             {

@@ -170,6 +170,11 @@ public class SceneCatController : MonoBehaviour
 
     public void SetSceneCatActive(int UniqueID, bool active)
     {
+        if (IsCatOnScene(UniqueID))
+        {
+            if (active) SkinPerSceneCat[UniqueID].Spawn();
+            else SkinPerSceneCat[UniqueID].Disable();
+        }
     }
 
     public void CatWentToSteal(int ID)

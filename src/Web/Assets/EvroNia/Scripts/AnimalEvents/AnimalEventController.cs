@@ -27,6 +27,7 @@ public class AnimalEventController : MonoBehaviour
     private void Awake()
     {
         instance = this;
+        RoomController.OnRoomLoaded += OnRoomChanged;
     }
 
     public AnimalEvent GetAnimalEvent(eAnimalEvents Type)
@@ -81,6 +82,7 @@ public class AnimalEventController : MonoBehaviour
 
     void EnableAnimal()
     {
+        GetCurrentAnimal().gameObject.SetActive(true);
     }
 
     void DisableAnimal()

@@ -33,6 +33,13 @@ public class BFDManager : MonoBehaviour
 
     public void CallBfd(CatSlot slot = null)
     {
+        if (slot != null) // a cat's slot was opened: its reveal, and the trip of its room is over
+        {
+            DateEvents.UpdateDatePair("SteallingRoom_" + slot.GetRoomOrigin(), DateTime.MinValue);
+            PlayerPrefs.SetInt("IsStealingAtRoom_" + slot.GetRoomOrigin(), 0);
+            StartCoroutine(CallBFDCoRoutine(slot, 0.5f));
+            return;
+        }
         StartCoroutine(ShowNewItem());
     }
 

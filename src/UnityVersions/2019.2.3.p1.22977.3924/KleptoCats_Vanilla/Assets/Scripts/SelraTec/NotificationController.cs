@@ -123,7 +123,7 @@ public class NotificationController : MonoBehaviour
         int comebackRoom = NotificationMngr.NotificationRoom();
 
         if (comebackRoom >= 0 && RoomController.CurrentRoomID != comebackRoom) {
-            CanvasManager.instance.CallCanvasLoadRoom(LevelPage.mainPage);
+            CanvasManager.instance.CallCanvasLoadRoom(comebackRoom);
         }
 
         UndoActions.UndoAllActions(comebackRoom);
