@@ -42,6 +42,7 @@ public static partial class Scene
         CameraFocus focus = cam.GetComponent<CameraFocus>();
         focus.ScreenArea = Ui("Canvas").GetComponent<RectTransform>();
         focus.FocusArea = Ui("Canvas/FocusArea").GetComponent<RectTransform>();
+        focus.mCamera = drag.mCamera = cam.GetComponent<Camera>();
 
         foreach (Type t in new[] { typeof(SoundManager), typeof(TimerManager), typeof(NotificationController), typeof(HyperAds), typeof(HyperKiipManager),
             typeof(FacebookTracking), typeof(CloudSaveManager), typeof(TapResearchManager), typeof(ScreenTaker), typeof(FlashEffect), typeof(TutorialCheck),
@@ -101,6 +102,9 @@ public static partial class Scene
         shareTimer.timerFill = Add<Image>("Canvas/ItemText/Share/Timer");
         shareTimer.coins = new[] { Ui("Canvas/ItemText/Share/Coin_0"), Ui("Canvas/ItemText/Share/Coin_1"), Ui("Canvas/ItemText/Share/Coin_2") };
         Make("AnimalEvents/GemDog").transform.position = new Vector3(3, -3, 0);
+        GoldenCat golden = Add<GoldenCat>("GoldenCat");
+        golden.SceneCatObject = Off(Make("GoldenCat/Cat", typeof(SpriteRenderer), typeof(BoxCollider2D), typeof(Button)));
+        golden.SceneCatObject.GetComponent<Button>().onClick.AddListener(golden.GiveReward);
         Off(Make("WorldHand"));
     }
 
@@ -325,6 +329,8 @@ public static partial class Scene
         miniUi.instructionSprites = Sprites("Instructions", 4);
         miniUi.scoreItem = Sprites("ScoreItem", 4);
         miniUi.catFace = Add<CatFaceUI>("Canvas/MiniGameUI/CatFace");
+        miniUi.ScoreNodes = new MiniGameNode[6];
+        for (int i = 0; i < 6; i++) miniUi.ScoreNodes[i] = Ui("Canvas/MiniGameUI/ScoreNodes/Node_" + i, typeof(MiniGameNode)).GetComponent<MiniGameNode>();
         Btn("Canvas/MiniGameUI/Close", () => controller.CallCloseMiniGame());
         Off(miniUi.gameObject);
     }
@@ -353,6 +359,31 @@ public static partial class Scene
         Btn("Canvas/Store/Window/CoinsToGems", () => store.TransformCoinsToGems(store.transform));
         cm.specialDealPopUp = store.specialDealPopUp = Popup("Canvas/SpecialDeal", typeof(SpecialDealUI));
         Btn("Canvas/SpecialDeal/Close", () => s_popups.Back());
+        // the goods: IAP buttons (HyperStoreManager) for the gem packs, the weekly and room deals and the ultimate deal;
+        // the offerwall; the daily gem (the free SellSlot and its 7 day cards) and the exchange SellSlots
+        SpecialDealUI roomDeals = Add<SpecialDealUI>("Canvas/SpecialDeal");
+        roomDeals.specialDeals = new GameObject[4];
+        for (int i = 0; i < 4; i++)
+        {
+            int pack = i;
+            Btn("Canvas/Store/Window/Packs/Pack_" + i, () => HyperStore.HyperStoreManager.BuyProduct(pack));
+            Btn("Canvas/Store/Window/SpecialDeals/Deal_" + i + "/Buy", () => HyperStore.HyperStoreManager.BuyProduct(4 + pack));
+            roomDeals.specialDeals[i] = Ui("Canvas/SpecialDeal/Deal_" + i);
+            Btn("Canvas/SpecialDeal/Deal_" + i + "/Buy", () => HyperStore.HyperStoreManager.BuyProduct(8 + pack));
+        }
+        Btn("Canvas/Store/Window/UltimateDeal/Buy", () => HyperStore.HyperStoreManager.BuyProduct(12));
+        Btn("Canvas/Store/Window/FreeGems", Add<HyperAds>("Managers/HyperAds").OnClickOfferWall);
+        Loc("Canvas/Store/Window/FreeGems/Label", "free_gems");
+        SellSlot daily = StoreSlot("Daily", eCurrencyType.gem, eCurrencyType.free, 0);
+        daily.allDailyRewards = new DailyRewardDay[7];
+        for (int i = 0; i < 7; i++)
+        {
+            DailyRewardDay day = daily.allDailyRewards[i] = Add<DailyRewardDay>("Canvas/Store/Window/Exchange/Daily/Days/Day_" + i);
+            day.greenColors = new[] { Color.green, Color.green };
+            day.purpleColors = new[] { Color.magenta, Color.magenta };
+        }
+        StoreSlot("GemForCoins", eCurrencyType.gem, eCurrencyType.coin, 100);
+        StoreSlot("CoinForGem", eCurrencyType.coin, eCurrencyType.gem, 1);
 
         // Album (CatLogWindow): two looping pages of 9 dogs
         CatLogWindow album = cm.CatLog = Popup("Canvas/CatLog", typeof(CatLogWindow)).GetComponent<CatLogWindow>();
@@ -559,7 +590,9 @@ public static partial class Scene
         Btn("Canvas/GemDogUI/PremiumChest", gemDogUi.GetPremiumChest);
         Btn("Canvas/GemDogUI/Close", () => s_popups.Back());
 
-        BFD_NewDog newDog = Popup("Canvas/NewDog", typeof(BFD_NewDog)).GetComponent<BFD_NewDog>();
+        // BuyDog closes the popups, its own too, then goes on revealing: it sits outside them
+        Popup("Canvas/NewDog");
+        BFD_NewDog newDog = Ui("Canvas/BFDNewDog", typeof(BFD_NewDog)).GetComponent<BFD_NewDog>();
         Btn("Canvas/NewDog/Buy", newDog.BuyDog);
         Add<ShowDogCost>("Canvas/NewDog/Buy").cost = Txt("Canvas/NewDog/Buy/Cost");
         Btn("Canvas/NewDog/Close", () => s_popups.Back());
@@ -646,7 +679,8 @@ public static partial class Scene
         Off(cm.Transition.gameObject);
 
         // the popups Back closes, the last one first; [1] is the album that the listed ones go back to
-        pm.popUps = new[] { cm.Store, cm.CatLog.gameObject, cm.ItemsLog, cm.RoomSelector, cm.CatInfo, Make("Canvas/Boutique"), gemDogUi.gameObject,
+        // the boutique comes first: the album opened over it closes back to it (CatLogSlot.OnBoutiqueClick)
+        pm.popUps = new[] { Make("Canvas/Boutique"), cm.CatLog.gameObject, cm.ItemsLog, cm.RoomSelector, cm.CatInfo, cm.Store, gemDogUi.gameObject,
             Make("Canvas/Minigames"), Make("Canvas/Settings"), Make("Canvas/NewDog"), card.gameObject, cm.specialDealPopUp, cm.ShareCatWindow,
             Make("Canvas/ShareNewLook"), cm.SafeWindow, pm.cloudSaveCompare, Make("Canvas/OfferwallSuccess"), Make("Canvas/NewRoomTutorial"), pm.exitPopUp };
         pm.popUpsBackToAlbum = new[] { cm.CatInfo, Make("Canvas/Boutique") };
@@ -702,6 +736,19 @@ public static partial class Scene
         GameTextLabel label = (GameTextLabel)Ui(path, typeof(GameTextLabel)).GetComponent(typeof(GameTextLabel));
         label.label = Txt(path);
         label.id = id;
+    }
+
+    // a SellSlot of the store: PRODUCT for PRICE in COST
+    static SellSlot StoreSlot(string name, eCurrencyType product, eCurrencyType cost, int price)
+    {
+        SellSlot slot = (SellSlot)Ui("Canvas/Store/Window/Exchange/" + name, typeof(SellSlot)).GetComponent(typeof(SellSlot));
+        slot.productType = product;
+        slot.costType = cost;
+        slot.costValue = price;
+        slot.bgColors = new Color[4];
+        slot.buylineColor = new Color[2];
+        Btn("Canvas/Store/Window/Exchange/" + name, slot.OnTap);
+        return slot;
     }
 
     static DealNotification Deal(string name, UnityAction call)

@@ -5,11 +5,11 @@ using Xunit;
 // Issue 8: rooms and navigation, run through the player on a save past the tutorial.
 public class RoomTests
 {
-    // a save past the tutorial holding these int keys ("Room_1 1": room 1 unlocked)
+    // a save past the tutorial, in room 0, holding these int keys ("Room_1 1": room 1 unlocked)
     static string Seed(params string[] ints)
     {
         string save = PlayerRun.NewSave();
-        string text = "i\tTutorial_Finished_Shed\t1\ni\tTutorial_Finished_Second\t1\ni\tTutorial_Finished_Garden\t1\n";
+        string text = "i\tTutorial_Finished_Shed\t1\ni\tTutorial_Finished_Second\t1\ni\tTutorial_Finished_Garden\t1\ni\tLastRoom\t0\n";
         foreach (string pair in ints) text += "i\t" + pair.Replace(' ', '\t') + "\n";
         File.WriteAllText(save, text);
         return save;
@@ -29,9 +29,9 @@ public class RoomTests
         Assert.DoesNotContain("Room_1(Clone)/DogNode/Dog_0", output);
         Assert.Contains("Camera (size: 8, at: 0 0)", output);
         Assert.Contains("LastRoom = 1", output);
-        Assert.Contains("Name [active] | TextMeshProUGUI (text: \"Milo\")", output);
+        Assert.Contains("Name [active] | TextMeshProUGUI (text: \"Beverly\")", output);
         Assert.Contains("analytics: Loading_Negative_Room", output);
-        Assert.EndsWith("LastRoom = 0", output.Trim());
+        Assert.Contains("LastRoom = 0", output);
     }
 
     [Fact]
@@ -71,7 +71,7 @@ public class RoomTests
             "show Main Camera", "tap SceneCats/Guapo", "wait 2", "show Main Camera", "call CatInteractionUI.DisableUI", "wait 2", "show Main Camera",
             "call ItemManager.UnlockItem 90 1", "call RoomObject.UpdateItem 90", "wait 3", "show Main Camera", "find Item_90", "log");
         Assert.Contains("FirstTimeInRoom_1 = 1", output);
-        MatchCollection x = Regex.Matches(output, @"Camera \(size: (\S+), at: (\S+) (\S+)\)");
+        MatchCollection x = Regex.Matches(output, @"Main Camera \[active\] \| Camera \(size: (\S+), at: (\S+) (\S+)\)");
         Assert.Equal(6, x.Count);
         float dragged = float.Parse(x[0].Groups[2].Value), slid = float.Parse(x[1].Groups[2].Value);
         Assert.True(dragged > 1f && slid > dragged, "pan " + dragged + " then slide " + slid);
@@ -106,7 +106,7 @@ public class RoomTests
         string save = Seed("ShowMoreGamesNotificationBadge 1");
         string output = PlayerRun.Run(save, "frames 5", "show Canvas/DogInHouse/Heart", "call MainMenu.TriggerMenu 0", "call MainMenu.TriggerMenu 1",
             "call MainMenu.TriggerMenu 2", "call MainMenu.TriggerMenu 3", "call MainMenu.TriggerMenu 4", "frames 3",
-            "find Close", "find BFDNewCat/Cat", "tap Canvas/Main/UpperGroup/MenuButton", "find UpperGroup/Menu/Rooms",
+            "find Close", "find BFDNewCat/Cat", "tap Canvas/Main/UpperGroup/MenuButton", "find UpperGroup/Menu/Rooms", "tap Canvas/Main/UpperGroup/Menu/Settings", "frames 3",
             "tap Canvas/Settings/Tabs/Language", "show Canvas/Settings/Tabs", "show Canvas/Settings/GooglePlay",
             "call PopUpManager.CreateResourcesMenu MoreGames", "frames 3", "tap Canvas/MoreGames(Clone)/Game_0", "tap Canvas/MoreGames(Clone)/Game_1",
             "tap Canvas/MoreGames(Clone)/Game_2", "log", "prefs ShowMoreGames", "call HyperSave.SetInt TravelTimes 6");

@@ -1,4 +1,5 @@
-// Stand-in for the ironSource ads SDK: rewarded videos are always filled and watched to the end; the offerwall never credits.
+// Stand-in for the ironSource ads SDK: rewarded videos are always filled and watched to the end; on the offerwall the user
+// completes one offer, credited when the app comes back to the front (client-side callbacks).
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -24,16 +25,24 @@ public class IronSource
 {
     public static IronSource Agent { get; } = new IronSource();
 
+    const int CreditsPerOffer = 10;
+
     readonly List<string> adUnits = new List<string>();
+    int credits, totalCredits;
 
     public void init(string appKey, params string[] adUnits)
     {
         this.adUnits.AddRange(adUnits);
+        Engine.Record("ad: init " + string.Join(", ", adUnits));
     }
 
     public void validateIntegration() { }
 
-    public void onApplicationPause(bool isPaused) { }
+    public void onApplicationPause(bool isPaused)
+    {
+        if (!isPaused && credits > 0)
+            getOfferwallCredits();
+    }
 
     public bool isRewardedVideoAvailable()
     {
@@ -59,12 +68,16 @@ public class IronSource
             return;
         }
         Engine.Record("ad: offerwall shown");
+        credits += CreditsPerOffer;
+        totalCredits += CreditsPerOffer;
         IronSourceEvents.OfferwallShown();
     }
 
     public void getOfferwallCredits()
     {
-        IronSourceEvents.OfferwallCredited();
+        int earned = credits;
+        credits = 0;
+        IronSourceEvents.OfferwallCredited(earned, totalCredits);
     }
 }
 
@@ -99,8 +112,8 @@ public static class IronSourceEvents
 
     internal static void OfferwallFailed() => onOfferwallShowFailedEvent?.Invoke(new IronSourceError());
 
-    internal static void OfferwallCredited()
+    internal static void OfferwallCredited(int credits, int totalCredits)
     {
-        onOfferwallAdCreditedEvent?.Invoke(new Dictionary<string, object> { { "credits", 0 }, { "totalCredits", 0 } });
+        onOfferwallAdCreditedEvent?.Invoke(new Dictionary<string, object> { { "credits", credits }, { "totalCredits", totalCredits } });
     }
 }

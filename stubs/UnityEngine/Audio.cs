@@ -17,14 +17,15 @@ namespace UnityEngine
         public bool loop { get; set; }
         public bool playOnAwake { get; set; } = true;
 
+        // a source playing its own clip is the music (an intro or a loop); effects are one-shots
         public void Play()
         {
-            Announce(clip, loop ? "music: " : "sound: ");
+            Announce(clip, "music: ");
         }
 
         public void PlayScheduled(double time)
         {
-            Announce(clip, loop ? "music: " : "sound: ");
+            Announce(clip, "music: ");
         }
 
         public void PlayOneShot(AudioClip clip)

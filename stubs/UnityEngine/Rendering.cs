@@ -182,7 +182,7 @@ namespace UnityEngine
         public override string Describe()
         {
             Vector3 c = transform.position;
-            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "size: {0:0.##}, at: {1:0.##} {2:0.##}", orthographicSize, c.x, c.y);
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "size: {0:0.##}, at: {1:0.##} {2:0.##}", orthographicSize, System.Math.Round(c.x, 2) + 0, System.Math.Round(c.y, 2) + 0);
         }
     }
 

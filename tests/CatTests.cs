@@ -1,0 +1,185 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+// Issue "The cats": the cats' jobs driven through the player as a user would.
+public class CatTests
+{
+    // tutorials finished, room 0, cat 5 ("Cleo") unlocked on room 0's only cat node, no ad bell for an hour; then these int
+    // prefs "KEY=VALUE" ("KEY=" drops a default)
+    static string Seed(params string[] prefs)
+    {
+        Dictionary<string, string> ints = new Dictionary<string, string>();
+        foreach (string pref in new[] { "Tutorial_Finished_Shed=1", "Tutorial_Finished_Second=1", "Tutorial_Finished_Garden=1", "LastRoom=0", "Cat_5=1",
+            "CatBox_0=1", "Room_0_Slot_0=5" }.Concat(prefs))
+        {
+            ints[pref.Split('=')[0]] = pref.Split('=')[1];
+        }
+        string save = PlayerRun.NewSave();
+        File.WriteAllLines(save, ints.Where(p => p.Value != "").Select(p => "i\t" + p.Key + "\t" + p.Value)
+            .Concat(new[] { "s\tSavedTime_Key_0\tLastAdBell", "s\tLastAdBell\t01/01/2100 00:00:00" }));
+        return save;
+    }
+
+    static int Pref(string output, string key)
+    {
+        return int.Parse(Regex.Match(output, "^" + key + " = (-?\\d+)", RegexOptions.Multiline).Groups[1].Value);
+    }
+
+    static readonly string[] SendCleo = { "frames 10", "tap SceneCats/Cleo", "wait 2", "call Kitty.TrySendToSteal", "wait 2" };
+
+    static string Run(string save, string[] first, params string[] then)
+    {
+        string[] all = new string[first.Length + then.Length];
+        first.CopyTo(all, 0);
+        then.CopyTo(all, first.Length);
+        return PlayerRun.Run(save, all);
+    }
+
+    [Fact]
+    public void RoomLoadShowsItsCatsButNotOneOutStealing()
+    {
+        string output = Run(Seed("HAPPYLEVEL_5=90", "Room_1=1", "Cat_7=1", "Room_1_Slot_2=7"), SendCleo, "find SceneCats/",
+            "call CanvasManager.CallCanvasLoadRoom 1", "wait 3", "find SceneCats/", "prefs LastRoom",
+            "call CanvasManager.CallCanvasLoadRoom 0", "wait 3", "find SceneCats/", "prefs LastRoom");
+        int room1 = output.IndexOf("LastRoom = 1");
+        Assert.Contains("SceneCats/Bowtie", output.Substring(0, room1));
+        Assert.DoesNotContain("SceneCats/Cleo", output);
+        Assert.Contains("LastRoom = 0", output.Substring(room1));
+        Assert.Contains("SceneCats/Cleo", PlayerRun.Run(Seed(), "frames 10", "find SceneCats/"));
+    }
+
+    [Fact]
+    public void CatResumesItsSavedActionAndWandersEvery30Seconds()
+    {
+        string[] steps = new string[26];
+        steps[0] = "frames 10";
+        steps[1] = "find SceneCats/Cleo/AnimatorHolder/";
+        for (int i = 0; i < 12; i++)
+        {
+            steps[2 + 2 * i] = "wait 31";
+            steps[3 + 2 * i] = "prefs CurrentWPoint_0-0";
+        }
+        string output = PlayerRun.Run(Seed("ActualAction_0-0=21", "CurrentWPoint_0-0=2"), steps);
+        Assert.Contains("SceneCats/Cleo/AnimatorHolder/sleep", output);
+        Assert.Matches("CurrentWPoint_0-0 = [01]", output);
+    }
+
+    [Fact]
+    public void TapOpensTheCatMenuAndUnselectClosesIt()
+    {
+        string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=90"), "frames 10", "tap SceneCats/Cleo", "wait 2", "tap SceneCats/Cleo",
+            "show Canvas/CatInteraction/InteractionWindow", "show SceneCats/Cleo/CatOptionCanvas", "call Kitty.UnselectCat", "wait 2",
+            "show Canvas/CatInteraction/InteractionWindow");
+        Assert.Contains("InteractionWindow [active]", output);
+        Assert.Contains("  Portal [active]", output);
+        Assert.Contains("  Interactable [active]", output);
+        Assert.Contains("InteractionWindow [inactive]", output);
+    }
+
+    [Fact]
+    public void HappinessDropsOncePerHourAndAtZeroTheCatShowsANeed()
+    {
+        string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=20"), "frames 10", "wait 65", "prefs HAPPYLEVEL", "wait 3600", "prefs MOOD",
+            "prefs HAPPYLEVEL", "show SceneCats/Cleo/CatOptionCanvas");
+        Assert.Contains("HAPPYLEVEL_5 = 10", output);
+        Assert.Contains("HAPPYLEVEL_5 = 0", output);
+        Assert.InRange(Pref(output, "MOOD_5"), 1, 3);
+        Assert.Contains("  Mood [active]", output);
+        Assert.Matches("MoodImage .*sprite: (Feed|Pet|Wash)Sprite", output);
+    }
+
+    [Fact]
+    public void FeedingWithThreeBitesAndPettingRestoreHappiness()
+    {
+        string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=0", "MOOD_5=1"), "frames 10", "tap SceneCats/Cleo", "wait 2", "call Kitty.CallMoodAction 1",
+            "drag 540 1500 540 1400", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1",
+            "prefs MOOD", "prefs HAPPYLEVEL", "call PlayerPrefs.SetInt MOOD_5 2", "call Kitty.CallMoodAction 2", "drag 540 1500 540 736", "wait 6",
+            "prefs MOOD", "log");
+        Assert.Equal(3, Regex.Matches(output, "sound: Chomp").Count);
+        Assert.Contains("HAPPYLEVEL_5 = 100", output);
+        Assert.Contains("sound: Purr", output);
+        Assert.Equal(2, Regex.Matches(output, "MOOD_5 = 0").Count);
+    }
+
+    [Fact]
+    public void PortalSendsTheCatIntoASlotAndTheBellPaysCoinsAfterConfirmation()
+    {
+        string output = Run(Seed("HAPPYLEVEL_5=90", "TravelTimes=5"), SendCleo, "find SceneCats/Cleo", "show Canvas/Main/Slots/Slot_0",
+            "tap Canvas/Main/Slots/Slot_0/Bell", "find Canvas/Store/Window", "call PopUpManager.CloseAll", "call Inventory.AddCoins 50",
+            "tap Canvas/Main/Slots/Slot_0/Bell", "show Canvas/Confirmation/Question", "tap Canvas/Confirmation/Yes", "wait 1", "prefs");
+        Assert.Contains("CatSlotSkinID_0 = 5", output);
+        Assert.DoesNotContain("SceneCats/Cleo", output);
+        Assert.Contains("Timer [active] | TextMeshProUGUI (text: \"29", output);
+        Assert.Contains("Price [active] | TextMeshProUGUI (text: \"5<sprite=29>\")", output);
+        Assert.Contains("Canvas/Store/Window", output);
+        Assert.Contains("Are you sure you want to use the bell?", output);
+        Assert.Contains("gold = 45", output);
+        Assert.Contains("CatTimer_0 = 01/01/0001 00:00:00", output);
+    }
+
+    [Fact]
+    public void WithThreeTripsOutTheCounterShows3Of3AndAFourthCatCannotGo()
+    {
+        string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=90", "Room_1=1", "Room_2=1", "Room_3=1", "Room_3_Slot_0=5", "Room_0_Slot_0=", "TravelTimes=5"),
+            "frames 10", "call Doggo.SendToSteal", "call CanvasManager.CallCanvasLoadRoom 1", "wait 3", "call Doggo.SendToSteal",
+            "call CanvasManager.CallCanvasLoadRoom 2", "wait 3", "call Doggo.SendToSteal", "call CanvasManager.CallCanvasLoadRoom 3", "wait 3",
+            "tap SceneCats/Cleo", "wait 2", "call Kitty.TrySendToSteal", "wait 2", "show SceneCats/Cleo/CatOptionCanvas", "call Doggo.OnTap",
+            "show Canvas/DogMenu/Interactable", "prefs");
+        Assert.Contains("  Portal [inactive]", output);
+        Assert.DoesNotContain("IsStealingAtRoom_3", output);
+        Assert.Contains("Sent [active] | TextMeshProUGUI (text: \"3/3\")", output);
+        Assert.Contains("Go [inactive]", output);
+        Assert.Contains("Explanation [active]", output);
+    }
+
+    [Fact]
+    public void OpeningAReadySlotRevealsANewItemInItsRoomThenARepeatedOneForCoins()
+    {
+        string output = Run(Seed("HAPPYLEVEL_5=90"), SendCleo, "wait 10", "tap Canvas/Main/Slots/Slot_0", "wait 1", "show Canvas/BFDItem",
+            "call BFD_Item.GiveGoldReward", "wait 3", "tap Canvas/BFDItem/Place", "wait 2", "find SceneCats/Cleo", "prefs");
+        Assert.Contains("DescriptionLabel [active] | TextMeshProUGUI (text: \"Backyard item 0\")", output);
+        Assert.Contains("placeTxt [active]", output);
+        Assert.Contains("Room_0Item_0 = 1", output);
+        Assert.Contains("IsStealingAtRoom_0 = 0", output);
+        Assert.Contains("SceneCats/Cleo", output);
+        Assert.True(Pref(output, "gold") > 0);
+
+        output = Run(Seed("HAPPYLEVEL_5=90", "TravelTimes=5", "Room_0Item_0=1"), SendCleo, "wait 300", "tap Canvas/Main/Slots/Slot_0", "wait 1",
+            "show Canvas/BFDItem", "call BFD_Item.GiveGoldReward", "wait 5", "prefs gold");
+        Assert.Contains("coolTxt [active]", output);
+        Assert.Contains("BoxCoverRenderer [active] | Image (sprite: BoxRepeatedItemCover)", output);
+        Assert.True(Pref(output, "gold") > 0);
+    }
+
+    [Fact]
+    public void OpeningASlotWithAMementoUnlocksThePiece()
+    {
+        string output = Run(Seed("HAPPYLEVEL_5=90"), SendCleo, "call HyperSave.SetPairedIntValue CatSlotItemList 0 0 1", "wait 10",
+            "show Canvas/Main/Slots/Slot_0/boxSprite", "tap Canvas/Main/Slots/Slot_0", "wait 1", "show Canvas/BFDMemento", "tap Canvas/BFDMemento/Puzzle",
+            "wait 3", "tap Canvas/BFDMemento/Ok", "wait 2", "prefs");
+        Assert.Contains("sprite: mementoBox", output);
+        Assert.Contains("Memento_5(Clone) [active]", output);
+        Assert.Contains("Cat_5Mementos_0 = 1", output);
+        Assert.True(Pref(output, "gold") > 0);
+    }
+
+    [Fact]
+    public void TheCatBoxGivesTheFirstCatFreeAndANewCatCostsGems()
+    {
+        string output = PlayerRun.Run(Seed("Cat_5=", "CatBox_0=", "Room_0_Slot_0="), "frames 10", "call NewCatBox.OnTap", "frames 5",
+            "tap Canvas/BFDNewCat/Ok", "wait 2", "prefs", "find SceneCats/");
+        Assert.Contains("CatBox_0 = 1", output);
+        Assert.Matches("Room_0_Slot_0 = [1-9]", output);
+        Assert.Matches("SceneCats/[^/\\n]+\\n", output);
+        Assert.DoesNotContain("gems", output);
+
+        output = PlayerRun.Run(Seed("HAPPYLEVEL_5=90"), "frames 10", "call MainMenu.TriggerMenu 4", "tap Canvas/BFDNewCat/Ok", "find Canvas/Store/Window",
+            "call PopUpManager.CloseAll", "call Inventory.AddGem 20", "tap Canvas/BFDNewCat/Ok", "wait 2", "prefs", "find SceneCats/");
+        Assert.Contains("Canvas/Store/Window", output);
+        Assert.Contains("gems = 5", output);
+        Assert.Matches("Room_0_Slot_0 = ([1-46-9]|[1-2][0-9])\\n", output);
+    }
+}
