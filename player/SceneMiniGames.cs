@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -37,6 +38,62 @@ public static partial class Scene
         Keep(bubbles, "controller");
         bubbles.transform.position = new Vector3(0, -3, 0);
         UnityEngine.Object.Instantiate(bubbles).name = "BubblesGame";
+        Helpers();
+    }
+
+    // What else the scene held: the developers' debug tools (keys: Shift with I K P for NotificationController, Alt
+    // with Space W S for KleptoIAManual, P H F N X Y for KyusTemporalSolution, the arrows for TestingResourceLoad;
+    // normal play only uses Escape) and the small helpers of the minigames panel, the safe and the background.
+    static void Helpers()
+    {
+        GetAllItems items = Ui("Canvas/Main/GetAllItems", typeof(CanvasGroup), typeof(GetAllItems)).GetComponent<GetAllItems>();
+        items.show = true;
+        Btn("Canvas/Main/GetAllItems", items.GetItemsAndCurrency);
+        Make("CheatCorner", typeof(CheatingForLansatix), typeof(BoxCollider2D)).transform.position = new Vector3(-2.5f, 4.5f, 0);
+        Add<ParticleExample>("ParticleExample").bubbles = Make("ParticleExample/Bubbles", typeof(ParticleSystem));
+        Add<FPSDisplay>("FPSDisplay");
+
+        // a cat the developers walk by clicking, with the sprite checks and the jump's sorting order
+        GameObject cat = Make("ManualCat", typeof(PolyNavAgent), typeof(KleptoIAManual), typeof(KyusTemporalSolution), typeof(TestingResourceLoad), typeof(CatAnimationSortingOrder));
+        Set(cat.GetComponent<KleptoIAManual>(), "AnimatorHolder", Make("ManualCat/AnimatorHolder").transform);
+        cat.GetComponent<KleptoIAManual>().animComponents = Array.ConvertAll(new[] { KActions.idle, KActions.walk }, a => new AnimationComponent { action = a, animator = Off(Make("ManualCat/AnimatorHolder/" + a, typeof(Animator))).GetComponent<Animator>() });
+        foreach (string part in new[] { "head", "eye", "paws_side", "paws_front", "hat_side", "hat_front", "jumpLeg_UR", "jumpLeg_UL", "paws_front_UR", "paws_front_UL" })
+        {
+            Add<SpriteRenderer>("ManualCat/AnimatorHolder/" + part);
+        }
+        TestingResourceLoad skins = cat.GetComponent<TestingResourceLoad>();
+        skins.totalSkins = new[] { Color.white, Color.gray };
+        skins.eyeSkinColor = new[] { Color.green, Color.red };
+        for (int i = 0; i < 2; i++) Resources.Register("AnimationSprites/Cat_00" + i + "/IdleComponent/head", Blank("Cat00" + i + "_head"));
+        CatAnimationSortingOrder order = cat.GetComponent<CatAnimationSortingOrder>();
+        order.idleTail = Add<Telbevex.SpriteDeformerTools.SpriteDeformerAnimation>("ManualCat/AnimatorHolder/idle/tail");
+        order.jumpLeg_UR = Add<SpriteRenderer>("ManualCat/AnimatorHolder/jumpLeg_UR");
+        order.jumpLeg_UL = Add<SpriteRenderer>("ManualCat/AnimatorHolder/jumpLeg_UL");
+        order.paws_front_UR = Add<SpriteRenderer>("ManualCat/AnimatorHolder/paws_front_UR");
+        order.paws_front_UL = Add<SpriteRenderer>("ManualCat/AnimatorHolder/paws_front_UL");
+
+        // the minigames panel's hint, once ever: after a second the tapping hand, its two frames taking turns
+        OpenOnce once = Ui("Canvas/Minigames/Hint", typeof(OpenOnce)).GetComponent<OpenOnce>();
+        once.playerPrefString = "MinigamesHint";
+        TapTapNow tapTap = Off(Ui("Canvas/Minigames/Hint/Tutorial", typeof(TapTapNow))).GetComponent<TapTapNow>();
+        once.gameobjectsToShow = new[] { tapTap.gameObject };
+        tapTap.timeToStart = 1;
+        tapTap.toShow = Off(Ui("Canvas/Minigames/Hint/Tutorial/Hand", typeof(Image), typeof(ToggleImagesInTime)));
+        tapTap.toShow.GetComponent<ToggleImagesInTime>().images = Sprites("TapHand", 2);
+        Ui("Canvas/DogOutside/Dots", typeof(TextMeshProUGUI), typeof(threeDots));
+        Ui("Canvas/Main/UpperGroup/MenuButton/Lock", typeof(Image), typeof(HideLock));
+        Btn("Canvas/Main/Safe", Add<OpenCanvas>("Canvas/Main/Safe").OpenSafeBox);
+        Btn("Canvas/Safe/Close", () => s_popups.Back());
+        Add<SubscribeSoundClip>("Canvas/Safe/Close").clip = eSoundClips.Pop_Close;
+
+        // the background, turned on at start: scrolling clouds drawn behind, a passing obsara, a turning sun
+        MeshRenderer clouds = Add<MeshRenderer>("Background/Clouds");
+        clouds.material = new Material { name = "Clouds" };
+        Add<MeshOrder>("Background/Clouds").mRenderer = clouds;
+        Add<MeshOrder>("Background/Clouds").SortingOrder = -10;
+        Add<MeshMaterialOffset>("Background/Clouds").lMaterial = clouds.material;
+        Add<MeshMaterialOffset>("Background/Clouds").MovementVector = new Vector2(0.001f, 0);
+        Add<TurnOnAtStart>("Background").objectsToTurnOn = new[] { Off(clouds.gameObject), Off(Make("Background/Obsara", typeof(ObsaraMovesRoom))), Off(Make("Background/Sun", typeof(RotateAllTheTime))) };
     }
 
     // Catch, Jump, Bubbles and Dig: MinigameManager.minigames names them, SetMinigame loads one into minigameParent.

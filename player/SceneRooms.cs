@@ -71,6 +71,7 @@ public static partial class Scene
             // the secret holds no puzzle window (RoomPuzzle.PuzzleUI); an inactive one stops Fill making a live one
             Make(name + "/RoomPuzzleObject/PuzzleUI", typeof(RoomPuzzleUI)).SetActive(false);
             Make(name + "/logo").SetActive(false);
+            Add<PoopSpawner>(name + "/PoopSpawner").roomID = r;
 
             // one node list per cat slot (RoomController.nodes), walked by the cat KittyShuffle placed there
             room.polyNavInfo = Add<KleptoPolyNavInfo>(name + "/polyNavInfo");

@@ -19,7 +19,10 @@ public class CloudSaveManager : MonoBehaviour
         HyperSave.SerializeCurrentData();
         string device = PlayerPrefs.GetString("SD");
         string cloud = CloudSave.Load();
-        if (dontCheckError || string.IsNullOrEmpty(cloud) || cloud == device)
+        bool sameSave = dontCheckError || string.IsNullOrEmpty(cloud) || cloud == device;
+        // after the first comparison the cloud holds this device's save (uploaded, kept or loaded): the device wins
+        dontCheckError = true;
+        if (sameSave)
         {
             CloudSave.Save(device);
             return;
