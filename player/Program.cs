@@ -106,10 +106,13 @@ public static class Program
                 Call(w[1], w.GetRange(2, w.Count - 2), o);
                 break;
             case "key":
-                Count(w, 1, "key KEY");
-                KeyCode key;
-                if (!Enum.TryParse(w[1], true, out key)) throw new ArgumentException("unknown key " + w[1]);
-                Engine.PressKey(key);
+                Count(w, 1, "key KEY[+KEY...]");
+                foreach (string name in w[1].Split('+'))
+                {
+                    KeyCode key;
+                    if (!Enum.TryParse(name, true, out key)) throw new ArgumentException("unknown key " + name);
+                    Engine.PressKey(key);
+                }
                 Engine.Frame(FrameTime);
                 Engine.Frame(FrameTime);
                 break;
@@ -428,6 +431,11 @@ public static class Program
             if (b != null && !b.enabled) line.Append(" (disabled)");
             string d = c.Describe();
             if (!string.IsNullOrEmpty(d)) line.Append(" (").Append(d).Append(')');
+        }
+        Vector3 at = t.position, local = t.localPosition;
+        if (!(t is RectTransform) && (local.x != 0 || local.y != 0 || t.localEulerAngles.z != 0))
+        {
+            line.AppendFormat(CultureInfo.InvariantCulture, " | at: {0:0.##} {1:0.##}, rot: {2:0.#}", Math.Round(at.x, 2) + 0, Math.Round(at.y, 2) + 0, t.eulerAngles.z);
         }
         o.WriteLine(line);
         for (int i = 0; i < t.childCount; i++) Show(t.GetChild(i), depth + 1, o);

@@ -80,7 +80,9 @@ public static partial class Scene
         tapTap.timeToStart = 1;
         tapTap.toShow = Off(Ui("Canvas/Minigames/Hint/Tutorial/Hand", typeof(Image), typeof(ToggleImagesInTime)));
         tapTap.toShow.GetComponent<ToggleImagesInTime>().images = Sprites("TapHand", 2);
-        Ui("Canvas/DogOutside/Dots", typeof(TextMeshProUGUI), typeof(threeDots));
+        TextMeshProUGUI hint = Txt("Canvas/Minigames/Hint/Tutorial/Text"), dots = Txt("Canvas/DogOutside/Dots");
+        Add<TextMeshSetter>("Canvas/Minigames/Hint/Tutorial/Text").label = hint;
+        Add<threeDots>("Canvas/DogOutside/Dots").txt = dots;
         Ui("Canvas/Main/UpperGroup/MenuButton/Lock", typeof(Image), typeof(HideLock));
         Btn("Canvas/Main/Safe", Add<OpenCanvas>("Canvas/Main/Safe").OpenSafeBox);
         Btn("Canvas/Safe/Close", () => s_popups.Back());

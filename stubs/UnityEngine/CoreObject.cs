@@ -161,6 +161,12 @@ namespace UnityEngine
     {
         internal bool m_awoken, m_started, m_on;
         internal List<Coroutine> m_coroutines;
+        internal string m_gui;
+
+        public override string Describe()
+        {
+            return m_gui == null ? null : "gui: " + m_gui;
+        }
 
         internal void ResetState()
         {

@@ -193,6 +193,7 @@ namespace UnityEngine
             {
                 if (!mb.m_on || !mb.m_started) continue;
                 MethodInfo m = pick(MagicOf(mb));
+                GUI.s_drawing = mb;
                 if (m != null) Call(m, mb);
             }
         }

@@ -82,6 +82,13 @@ namespace UnityEngine
         public Material material { get; set; }
         public int sortingOrder { get; set; }
         public int sortingLayerID { get; set; }
+
+        public override string Describe()
+        {
+            string s = "order: " + sortingOrder;
+            if (material != null) s += string.Format(System.Globalization.CultureInfo.InvariantCulture, ", offset: {0:0.###} {1:0.###}", material.mainTextureOffset.x, material.mainTextureOffset.y);
+            return s;
+        }
     }
 
     public class MeshRenderer : Renderer { }
@@ -93,7 +100,7 @@ namespace UnityEngine
 
         public override string Describe()
         {
-            return "sprite: " + (sprite != null ? sprite.name : "none");
+            return "sprite: " + (sprite != null ? sprite.name : "none") + (sortingOrder != 0 ? ", order: " + sortingOrder : "");
         }
     }
 
@@ -213,7 +220,13 @@ namespace UnityEngine
 
     public static class GUI
     {
-        public static void Label(Rect position, string text, GUIStyle style) { }
+        internal static MonoBehaviour s_drawing;
+
+        // what a behaviour's OnGUI draws stays on it (the player's show prints it)
+        public static void Label(Rect position, string text, GUIStyle style)
+        {
+            if (s_drawing != null) s_drawing.m_gui = text;
+        }
     }
 
     public static class Gizmos

@@ -13,7 +13,7 @@ public class PoopSpawner : MonoBehaviour
     public SceneCoin[] poopPrefab;
 
     public List<Transform> poopPositions = new List<Transform>();
-    void Awake()
+    void Start() // after RoomController.LoadRoom has made its room the CurrentRoom
     {
         if (TutorialStep.TutorialFinished && PlayerPrefs.GetInt("PoopBlocked") != 1) {
             int actualPoops = PlayerPrefs.GetInt("PoopsInRoom_" + roomID);
