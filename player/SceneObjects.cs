@@ -303,7 +303,7 @@ public static partial class Scene
         timer.coinsAd = Ui("Canvas/DogOutside/AdsBanner/Coins");
         timer.bellAd = Ui("Canvas/DogOutside/AdsBanner/Bell");
         timer.surveyAd = Ui("Canvas/DogOutside/AdsBanner/Survey");
-        timer.surveySpecial = Ui("Canvas/DogOutside/AdsBanner/SurveySpecial");
+        timer.surveySpecial = Ui("Canvas/DogOutside/AdsBanner/Survey/Special");
         timer.adTxt = Txt("Canvas/DogOutside/AdsBanner/Text").gameObject;
 
         // the minigames the user plays while the dog is away (MinigameManager loads MiniGames/MiniGame_<name>)
