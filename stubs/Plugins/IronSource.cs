@@ -34,6 +34,8 @@ public class IronSource
     {
         this.adUnits.AddRange(adUnits);
         Engine.Record("ad: init " + string.Join(", ", adUnits));
+        if (this.adUnits.Contains(IronSourceAdUnits.OFFERWALL))
+            Engine.Later(() => IronSourceEvents.OfferwallAvailable());
     }
 
     public void validateIntegration() { }
@@ -111,6 +113,7 @@ public static class IronSourceEvents
     }
 
     internal static void OfferwallFailed() => onOfferwallShowFailedEvent?.Invoke(new IronSourceError());
+    internal static void OfferwallAvailable() => onOfferwallAvailableEvent?.Invoke(true);
 
     internal static void OfferwallCredited(int credits, int totalCredits)
     {

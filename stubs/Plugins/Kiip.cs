@@ -1,4 +1,4 @@
-// Stand-in for Kiip (rewards ad network): moments are recorded and acknowledged; it never grants content by itself.
+// Stand-in for Kiip (rewards ad network): moments are recorded and acknowledged on the next frame; it never grants content by itself.
 using System;
 using UnityEngine;
 
@@ -18,7 +18,7 @@ public class Kiip
     public static void saveMoment(string momentId)
     {
         Engine.Record("kiip: moment " + momentId);
-        onSaveMomentFinishedEvent?.Invoke(true);
+        Engine.Later(() => onSaveMomentFinishedEvent?.Invoke(true));
     }
 
     public static void showPoptart()

@@ -28,6 +28,8 @@ namespace UnityEngine
         internal static readonly List<Object> s_destroyQueue = new List<Object>();
         internal static readonly List<PendingInvoke> s_invokes = new List<PendingInvoke>();
         internal static int s_fixedStep;
+        // callbacks that an SDK stand-in answers on the next frame, as the real SDKs answer asynchronously
+        static readonly List<Action> s_later = new List<Action>();
         static readonly Dictionary<Type, Magic> s_magic = new Dictionary<Type, Magic>();
         static readonly List<string> s_log = new List<string>();
         static readonly DateTime s_start = DateTime.Now;
@@ -55,6 +57,11 @@ namespace UnityEngine
         public static List<GameObject> RootObjects()
         {
             return s_roots.FindAll(g => !g.m_destroyed && !g.m_asset);
+        }
+
+        internal static void Later(Action action)
+        {
+            s_later.Add(action);
         }
 
         public static void PressKey(KeyCode key)
@@ -88,6 +95,9 @@ namespace UnityEngine
             Time.s_time += Time.s_deltaTime;
             Input.BeginFrame();
             RunStarts();
+            Action[] later = s_later.ToArray();
+            s_later.Clear();
+            foreach (Action action in later) Call(action.Method, action.Target);
             for (int steps = 0; Time.s_fixedTime + Time.fixedDeltaTime <= Time.s_time; steps++)
             {
                 if (steps == 16)
@@ -154,6 +164,7 @@ namespace UnityEngine
             s_behaviours.Clear();
             s_destroyQueue.Clear();
             s_invokes.Clear();
+            s_later.Clear();
             Coroutines.s_all.Clear();
             s_log.Clear();
             s_paused = false;
