@@ -64,8 +64,9 @@ public class DogLoopTests
     [Fact]
     public void FirstBellIsFreeThenPaidAfterConfirmationOrTheStoreOpens()
     {
+        // the reveal's coins land 3 to 5.6 s after the tap (the camera seeks the random item up to 3 s)
         string output = PlayerRun.Run(Seed("TravelTimes=6", "gold=500"), "frames 5", "call Doggo.SendToSteal", "tap Canvas/DogOutside/Bell", "prefs BellUsed",
-            "wait 1", "call Doggo.OnTap", "wait 5", "prefs gold", "call Doggo.SendToSteal", "tap Canvas/DogOutside/Bell", "show Canvas/Confirmation",
+            "wait 1", "call Doggo.OnTap", "wait 7", "prefs gold", "call Doggo.SendToSteal", "tap Canvas/DogOutside/Bell", "show Canvas/Confirmation",
             "tap Canvas/Confirmation/Yes", "prefs gold");
         Assert.Contains("BellUsed = 1", output);
         Assert.Contains("Are you sure you want to use the bell?", output);

@@ -130,9 +130,10 @@ public class RoomTests
     [Fact]
     public void NotificationsAreScheduledOnPauseAndLeadBackOnResume()
     {
-        string save = Seed("Room_1 1");
+        // trip 4 lasts 180 s: its reminder is scheduled only while it lies ahead of the real clock (NotificationMngr reads DateTime.Now)
+        string save = Seed("Room_1 1", "TravelTimes 3");
         string output = PlayerRun.Run(save, "frames 5", "call CanvasManager.CallCanvasLoadRoom 1", "wait 3", "call Doggo.SendToSteal", "frames 3",
-            "call CanvasManager.CallCanvasLoadRoom 0", "wait 3", "log", "pause", "log", "wait 20", "resume", "wait 3", "log", "prefs LastRoom");
+            "call CanvasManager.CallCanvasLoadRoom 0", "wait 3", "log", "pause", "log", "wait 200", "resume", "wait 3", "log", "prefs LastRoom");
         // the dog out stealing, five come-back reminders and the gem dog; no forgot-to-send reminder
         Assert.Equal(7, Regex.Matches(output, "notification: scheduled").Count);
         Assert.DoesNotContain("forgot to send", output);
