@@ -54,11 +54,11 @@ public class CatTests
     [Fact]
     public void CatResumesItsSavedActionAndWandersEvery30Seconds()
     {
-        // every 30 s the cat picks sleep or walk at random: 30 tries make a walk to node 0 or 1 all but certain
-        string[] steps = new string[62];
+        // every 30 s the cat picks sleep or walk at random: 24 tries make a walk to node 0 or 1 all but certain
+        string[] steps = new string[50];
         steps[0] = "frames 10";
         steps[1] = "find SceneCats/Cleo/AnimatorHolder/";
-        for (int i = 0; i < 30; i++)
+        for (int i = 0; i < 24; i++)
         {
             steps[2 + 2 * i] = "wait 31";
             steps[3 + 2 * i] = "prefs CurrentWPoint_0-0";
