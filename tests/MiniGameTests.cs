@@ -54,7 +54,9 @@ public class MiniGameTests
         string output = PlayerRun.Run(PlayerRun.NewSave(), steps.ToArray());
         int fish = Count(output, "sound: Chomp");
         Assert.True(fish > 0);
-        Assert.Equal(fish % 6, output.Split("  Node_").Skip(1).Take(5).Count(n => n.Contains("Image (sprite: FishReward)")));
+        // the 6th fish resets the score at once and clears the nodes 0.15 s later
+        int filled = output.Split("  Node_").Skip(1).Take(5).Count(n => n.Contains("Image (sprite: FishReward)"));
+        Assert.True(filled == fish % 6 || (fish % 6 == 0 && filled == 5));
         Assert.True(Count(output, "sound: Coin_2") >= fish / 6);
 
         steps = new List<string> { "frames 10", "call MiniGameController.OpenMiniGame fishing", "wait 1", "drag 540 900 540 900", "show Canvas/MiniGameUI/ScoreNodes/Node_0", "log" };

@@ -48,8 +48,11 @@ public class StoreTests
     [Fact]
     public void DealTimersDriveTheirBadges()
     {
+        // the room deal renews once the clock passes noon of the day after the first run: wake past it, a day on at least
+        System.DateTime now = System.DateTime.Now;
+        int wait = (int)System.Math.Max(90000, (now.AddMinutes(1).Date.AddDays(1).AddHours(13) - now).TotalSeconds);
         string output = PlayerRun.Run(Seeded("TravelTimes 14"), "frames 5", "call Doggo.SendToSteal", "show Canvas/Main/NotificationsArea",
-            "pause", "wait 90000", "resume", "frames 5", "show Canvas/Main/NotificationsArea/RoomDeal", "tap Canvas/Main/NotificationsArea/RoomDeal",
+            "pause", "wait " + wait, "resume", "frames 5", "show Canvas/Main/NotificationsArea/RoomDeal", "tap Canvas/Main/NotificationsArea/RoomDeal",
             "show Canvas/SpecialDeal/TimeLeft");
         Assert.Contains("UltimateDeal [active]", output);
         Assert.Contains("NewDeals [active]", output);
