@@ -284,6 +284,7 @@ public class CanvasManager : MonoBehaviour
 
     public void ReloadRoom()
     {
+        CallCanvasLoadRoom(RoomController.CurrentRoomID);
     }
 
     public void EnableShareCatUI()
