@@ -31,6 +31,17 @@ public class DogLoopTests
     }
 
     [Fact]
+    public void ReturnedDogIgnoresTapsWhileTheMinigamesAreOpen()
+    {
+        string output = PlayerRun.Run(Seed("TravelTimes=6", "LastRoom=0"), "frames 10", "call Doggo.SendToSteal", "wait 2",
+            "tap Canvas/DogOutside/Minigames", "wait 430", "call Doggo.OnTap", "wait 3", "prefs IsStealing", "tap Canvas/Minigames/Close",
+            "wait 1", "call Doggo.OnTap", "wait 8", "prefs IsStealing", "prefs Room_0Item");
+        int refused = output.IndexOf("IsStealingAtRoom_0 = 1");
+        Assert.True(refused >= 0 && output.IndexOf("IsStealingAtRoom_0 = 0") > refused);
+        Assert.Contains("Room_0Item_", output);
+    }
+
+    [Fact]
     public void SendToStealCountsDownAndTriggersTheDealAtTrip15()
     {
         string output = PlayerRun.Run(Seed("TravelTimes=14"), "frames 5", "call Doggo.SendToSteal", "wait 1", "show Canvas/DogOutside", "prefs");
