@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -8,11 +9,7 @@ public class DogLoopTests
     // a save whose tutorials are finished and the new-room tip seen (room 2 loads unless LastRoom says otherwise), with these int prefs
     static string Seed(params string[] prefs)
     {
-        string save = PlayerRun.NewSave();
-        string text = "i\tTutorial_Finished_Shed\t1\ni\tTutorial_Finished_Second\t1\ni\tTutorial_Finished_Garden\t1\ni\tNewRoomTutorial\t1\n";
-        foreach (string pref in prefs) text += "i\t" + pref.Replace('=', '\t') + "\n";
-        File.WriteAllText(save, text);
-        return save;
+        return PlayerRun.Seed(prefs.Prepend("NewRoomTutorial=1").ToArray());
     }
 
     static int Pref(string output, string key)

@@ -10,10 +10,7 @@ public class MiniGameTests
     // a save with the tutorial over and these int prefs "KEY=VALUE"
     static string Seed(params string[] prefs)
     {
-        string save = PlayerRun.NewSave();
-        File.WriteAllLines(save, new[] { "Tutorial_Finished_Shed=1", "Tutorial_Finished_Second=1", "Tutorial_Finished_Garden=1" }.Concat(prefs)
-            .Select(p => "i\t" + p.Replace('=', '\t')));
-        return save;
+        return PlayerRun.Seed(prefs);
     }
 
     static int Count(string output, string pattern)

@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 // Runs the player (player/Program.cs) as a user would: a fresh process, commands on standard input, the save kept in a file.
 static class PlayerRun
@@ -7,6 +8,15 @@ static class PlayerRun
     public static string NewSave()
     {
         return Path.Combine(Path.GetTempPath(), "kleptodogs-" + Path.GetRandomFileName() + ".txt");
+    }
+
+    // a save whose tutorials are finished, then these int prefs ("KEY=VALUE"; a later one wins)
+    public static string Seed(params string[] ints)
+    {
+        string save = NewSave();
+        string[] tutorials = { "Tutorial_Finished_Shed=1", "Tutorial_Finished_Second=1", "Tutorial_Finished_Garden=1" };
+        File.WriteAllLines(save, tutorials.Concat(ints).Select(p => "i\t" + p.Replace('=', '\t')));
+        return save;
     }
 
     public static string Run(string save, params string[] commands)

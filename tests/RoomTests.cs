@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -8,11 +9,7 @@ public class RoomTests
     // a save past the tutorial, in room 0, holding these int keys ("Room_1 1": room 1 unlocked)
     static string Seed(params string[] ints)
     {
-        string save = PlayerRun.NewSave();
-        string text = "i\tTutorial_Finished_Shed\t1\ni\tTutorial_Finished_Second\t1\ni\tTutorial_Finished_Garden\t1\ni\tLastRoom\t0\n";
-        foreach (string pair in ints) text += "i\t" + pair.Replace(' ', '\t') + "\n";
-        File.WriteAllText(save, text);
-        return save;
+        return PlayerRun.Seed(ints.Select(p => p.Replace(' ', '=')).Prepend("LastRoom=0").ToArray());
     }
 
     [Fact]

@@ -13,10 +13,7 @@ public class StoreTests
     // a save whose tutorials are done, with these int prefs ("key value")
     static string Seeded(params string[] ints)
     {
-        string save = PlayerRun.NewSave();
-        string[] tutorials = { "Tutorial_Finished_Shed 1", "Tutorial_Finished_Second 1", "Tutorial_Finished_Garden 1" };
-        File.WriteAllLines(save, tutorials.Concat(ints).Select(s => "i\t" + s.Replace(' ', '\t')));
-        return save;
+        return PlayerRun.Seed(ints.Select(s => s.Replace(' ', '=')).ToArray());
     }
 
     static string Lines(params string[] lines)
