@@ -59,6 +59,7 @@ public static class Program
                 {
                     output.WriteLine("error: " + ex.Message);
                 }
+                if (Engine.QuitRequested) break;
             }
             Engine.Quit();
             PlayerPrefs.Save();

@@ -20,7 +20,10 @@ public static partial class Scene
         s_roots.Insert(0, setup);
         UnsetReferences.Fields.Clear();
 
-        Add<GameInitializer>("GameInitializer");
+        // GameInitializer wakes first, as the script execution order sets it: its Awake clears an unfinished tutorial's save before the others read it
+        GameObject init = Add<GameInitializer>("GameInitializer").gameObject;
+        s_roots.Remove(init);
+        s_roots.Insert(1, init);
         World();
         Canvas();
         Hud();

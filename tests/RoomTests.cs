@@ -137,10 +137,9 @@ public class RoomTests
         Assert.Contains("notification: cancelled all", output);
         Assert.Contains("LastRoom = 1", output);
 
-        output = PlayerRun.Run(Seed(), "frames 5", "key Escape", "tap Canvas/ExitPopUp/Yes", "log", "call PlayerPrefs.SetInt NOTIFLOCK 1",
+        output = PlayerRun.Run(Seed(), "frames 5", "pause", "log", "resume", "call PlayerPrefs.SetInt NOTIFLOCK 1",
             "prefs NOTIFLOCK", "pause", "log");
         Assert.Contains("WOOF! You forgot to send a dog.", output);
-        Assert.Contains("application: quit", output);
         string locked = output.Substring(output.IndexOf("NOTIFLOCK = 1"));
         Assert.Contains("notification: cancelled all", locked);
         Assert.DoesNotContain("notification: scheduled", locked);

@@ -31,17 +31,27 @@ public class StartTests
     {
         string save = PlayerRun.NewSave();
         string output = PlayerRun.Run(save, "frames 10", "prefs", "show Canvas/Main/UpperGroup", "show Canvas/Main/CurrencyGroup", "show Canvas/Chat/Main", "find Room_0(Clone)/ItemNode",
-            "call SoundManager.MuteSound");
+            "call SoundManager.MuteSound", "tap GemDog");
         Assert.Single(Lines(output, "FirstLogin = "));
         Assert.Contains("LastRoom = 0", output);
         Assert.Contains("Room_0(Clone)/ItemNode", output);
         Assert.Contains("(text: \"Hey th", output);
         Assert.Contains("UpperGroup [active] | CanvasGroup (alpha: 0)", output);
         Assert.Contains("CurrencyGroup [active] | CanvasGroup (alpha: 0)", output);
-        // the first tutorial is still unfinished: the next start clears the save again
+        // the first tutorial is still unfinished: the next start clears the save again, the dog's trip with it
         output = PlayerRun.Run(save, "frames 2", "prefs");
         Assert.DoesNotContain("MUTED", output);
+        Assert.DoesNotContain("SteallingRoom_0", output);
         Assert.Single(Lines(output, "FirstLogin = "));
+
+        // a restart after the first step goes on with the tutorial in room 0: the second step's chat, and the next item ends that step
+        save = PlayerRun.NewSave();
+        PlayerRun.Run(save, "frames 10", "tap GemDog", "wait 12", "tap GemDog", "wait 3");
+        output = PlayerRun.Run(save, "frames 10", "find Room_0(Clone)/DogNode", "show Canvas/Chat/Main/Text", "wait 1", "tap GemDog", "wait 12", "tap GemDog", "wait 3",
+            "prefs Tutorial_Finished_Second");
+        Assert.Contains("Room_0(Clone)/DogNode", output);
+        Assert.Contains("(text: \"Keep s", output);
+        Assert.Contains("Tutorial_Finished_Second = 1", output);
     }
 
     [Fact]
@@ -108,24 +118,31 @@ public class StartTests
         Assert.Contains("ad: init rewardedvideo, offerwall", output);
         Assert.Contains("facebook: app activated", output);
         Assert.DoesNotContain("notification: registered", output);
-        Assert.Contains("notification: registered Badge, Sound, Alert", PlayerRun.Run(Finished(), "frames 5", "log"));
+        // a returning start: as the app comes up unpaused, notifications are cleared and, past three trips, the save is compared with the cloud's
+        output = PlayerRun.Run(PlayerRun.Seed("TravelTimes=4"), "frames 5", "log");
+        Assert.Contains("notification: registered Badge, Sound, Alert", output);
+        Assert.Contains("cloud: save uploaded", output);
+        Assert.Contains("notification: cleared", output);
     }
 
     [Fact]
     public void PopupsGoBackToTheAlbumCloseAllAskAndQuit()
     {
-        string output = PlayerRun.Run(Finished(), "frames 5", "tap Canvas/Main/UpperGroup/Menu/Album", "tap Canvas/CatLog/Pages/Content/Page_0/Slots/Slot_0", "frames 30",
+        string save = Finished();
+        string output = PlayerRun.Run(save, "frames 5", "tap Canvas/Main/UpperGroup/Menu/Album", "tap Canvas/CatLog/Pages/Content/Page_0/Slots/Slot_0", "frames 30",
             "show Canvas/CatInfo", "key Escape", "frames 30", "show Canvas/CatInfo", "show Canvas/CatLog", "call PopUpManager.CloseAll -1", "frames 30", "show Canvas/CatLog",
             "call PopUpManager.CreateResourcesMenu MoreGames", "find MoreGames(Clone)/Back", "call PopUpManager.Back", "find MoreGames(Clone)/Back", "call PopUpManager.Back",
-            "show Canvas/ExitPopUp", "tap Canvas/ExitPopUp/Yes", "log");
+            "show Canvas/ExitPopUp", "tap Canvas/ExitPopUp/Yes", "prefs DaysReturn");
         Assert.Equal(new[] { "CatInfo [active]", "CatInfo [inactive]" }, Lines(output, "CatInfo [").Select(l => l.Split('|')[0].Trim()));
         Assert.Equal(new[] { "CatLog [active]", "CatLog [inactive]" }, Lines(output, "CatLog [").Select(l => l.Split('|')[0].Trim()));
         Assert.Single(Lines(output, "Canvas/MoreGames(Clone)/Back"));
         Assert.Contains("ExitPopUp [active]", output);
-        Assert.True(output.IndexOf("notification: scheduled") < output.IndexOf("application: quit"));
+        // Yes quits: the run ends there, with this run's save written
+        Assert.DoesNotContain("DaysReturn = ", output);
+        Assert.Contains("DaysReturn", File.ReadAllText(save));
 
         // GenericConfirmation: the bell's question; No (and CloseAll) end it without paying
-        string save = PlayerRun.NewSave();
+        save = PlayerRun.NewSave();
         File.WriteAllText(save, "i\tTutorial_Finished_Shed\t1\ni\tTutorial_Finished_Second\t1\ni\tTutorial_Finished_Garden\t1\ni\tTravelTimes\t6\ni\tBellUsed\t1\ni\tgold\t100\n");
         output = PlayerRun.Run(save, "frames 5", "call Doggo.SendToSteal", "tap Canvas/DogOutside/Bell", "show Canvas/Confirmation/Question", "tap Canvas/Confirmation/No",
             "show Canvas/Confirmation", "tap Canvas/DogOutside/Bell", "call PopUpManager.CloseAll -1", "show Canvas/Confirmation", "prefs gold");

@@ -193,6 +193,8 @@ namespace UnityEngine
             {
                 if (!mb.m_on || mb.m_started) continue;
                 mb.m_started = true;
+                // Unity tells each script as it starts, after Awake, that the application is not paused
+                Call(MagicOf(mb).OnApplicationPause, mb, false);
                 IEnumerator routine = Call(MagicOf(mb).Start, mb) as IEnumerator;
                 if (routine != null && mb.m_on) mb.StartCoroutine(routine);
             }

@@ -1,3 +1,4 @@
+using System.Collections;
 using Google2u;
 using UnityEngine;
 
@@ -11,6 +12,17 @@ public class TutorialCheck : MonoBehaviour
     void Awake()
     {
         instance = this;
+    }
+
+    // a restart between the steps goes on with the tutorial in room 0 (GameInitializer starts only its first step)
+    IEnumerator Start()
+    {
+        yield return null;
+        if (TutorialStep.IsFirstTutorialFinished && !TutorialStep.TutorialFinished)
+        {
+            RoomController.LoadRoom(0, GameInitializer.instance.RoomTransform);
+            CheckTutorial();
+        }
     }
 
     // each item the dog brings home during the tutorial ends one step
