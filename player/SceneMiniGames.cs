@@ -285,7 +285,7 @@ public static partial class Scene
         Keep(empty.gameObject, "TheChip");
         Keep(Prefab("RoomPuzzles/RoomPuzzle_2", name =>
         {
-            RoomPuzzleAction puzzle = Add<RoomPuzzleAction>(name);
+            RoomPuzzle_Action puzzle = Add<RoomPuzzle_Action>(name);
             for (int i = 0; i < 4; i++) Key(name + "/Arrow_" + i, puzzle, "EnterInput", i);
             puzzle.Pearls = Pearls(name);
             puzzle.ResetColor = puzzle.IdleColor = Color.white;

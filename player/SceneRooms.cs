@@ -68,8 +68,6 @@ public static partial class Scene
             room.RoomPuzzleObject = Add<RoomPuzzleAction>(name + "/RoomPuzzleObject");
             room.RoomPuzzleObject.SecretObject = Make(name + "/RoomPuzzleObject/SecretObject");
             room.RoomPuzzleObject.SecretObject.SetActive(false);
-            // the secret holds no puzzle window (RoomPuzzle.PuzzleUI); an inactive one stops Fill making a live one
-            Make(name + "/RoomPuzzleObject/PuzzleUI", typeof(RoomPuzzleUI)).SetActive(false);
             Make(name + "/logo").SetActive(false);
             Add<PoopSpawner>(name + "/PoopSpawner").roomID = r;
 

@@ -98,6 +98,12 @@ public class MiniGameTests
             kitchen + "2/Chip_4", "prefs SecretGems", kitchen + "1/Chip_6", kitchen + "4/Chip_7", "wait 1", "prefs SecretGems", "log");
         Assert.Contains("SecretGems_R1_S0 = 1", output);
         Assert.Contains("analytics: Puzzle:_Kitchen", output);
+
+        string arrow = "tap Canvas/RoomPuzzle/Puzzle/RoomPuzzle_2(Clone)/Arrow_";
+        output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "call CanvasManager.CallCanvasLoadRoom 2", "wait 2", "call RoomObject.OpenRoomPuzzleUI",
+            arrow + 0, arrow + 2, arrow + 3, arrow + 3, arrow + 2, arrow + 0, "wait 2", "find SecretObject", "prefs SecretGems");
+        Assert.Contains("Room_2(Clone)/RoomPuzzleObject/SecretObject", output);
+        Assert.Contains("SecretGems_R2_S0 = 1", output);
     }
 
     [Fact]

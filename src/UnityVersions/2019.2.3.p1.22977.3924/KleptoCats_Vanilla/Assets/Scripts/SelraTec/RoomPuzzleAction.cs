@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Analytics;
 
-public class RoomPuzzleAction : RoomPuzzle
+public class RoomPuzzle_Action : RoomPuzzle
 {
     public Image[] Pearls;
     public Color ResetColor;
@@ -107,23 +107,5 @@ public class RoomPuzzleAction : RoomPuzzle
         PuzzleUI.gameObject.SetActive(false);
         RoomController.CurrentRoom.RoomPuzzleObject.Trigger();
         ResetCode();
-    }
-
-    // On the room prefab (RoomObject.RoomPuzzleObject): a solved puzzle reveals the room's secret.
-    public int SecretID;
-    public GameObject SecretObject;
-
-    public void Trigger()
-    {
-        string key = "SecretGems_R" + RoomController.CurrentRoomID + "_S" + SecretID;
-        SecretObject.SetActive(true);
-        if (PlayerPrefs.GetInt(key) == 1)
-        {
-            return;
-        }
-        PlayerPrefs.SetInt(key, 1);
-        SoundManager.instance.PlaySound(eSoundClips.BFD_puzzle_destapado);
-        CanvasManager.instance.EnableRoomSelector();
-        CanvasManager.instance.RoomSelector.GetComponent<RoomSelectorUI>().NewSecretGemBFD(RoomController.CurrentRoomID, SecretID);
     }
 }
