@@ -83,17 +83,20 @@ public class RoomTests
     [Fact]
     public void ItemAlbumListsTheRoomsItemsUnlockedFirst()
     {
-        string save = Seed("Room_1 1", "Room_1Item_3 1", "Room_1Item_7 1", "LastRoom 1");
+        string save = Seed("Room_1 1", "Room_1Item_3 1", "Room_1Item_7 1", "Room_3 1", "Room_3Item_5 1", "LastRoom 1");
         string output = PlayerRun.Run(save, "frames 5", "tap Canvas/Main/UpperGroup/Menu/Items", "frames 5", "show Canvas/ItemsLog/Pages/Content/Page_0",
             "tap Canvas/ItemsLog/Pages/Content/Page_0/Slots/Slot_1", "tap Canvas/ItemsLog/Pages/Content/Page_0/Slots/Slot_2",
             "show Canvas/ItemsLog/Selected", "show Canvas/ItemsLog/Description", "show Canvas/ItemsLog/Count", "tap Canvas/ItemsLog/Previous", "frames 3",
             "find Token", "tap Canvas/ItemsLog/Close", "wait 1", "tap Canvas/Main/UpperGroup/Menu/Rooms", "frames 5", "tap Canvas/RoomSelector/DropDown",
+            "tap Canvas/RoomSelector/DropDown/List/Room_3", "frames 5", "tap Canvas/RoomSelector/Items", "wait 3", "show Canvas/ItemsLog/Pages/Content/Page_0/Slots/Slot_0",
+            "tap Canvas/ItemsLog/Close", "wait 1", "tap Canvas/Main/UpperGroup/Menu/Rooms", "frames 5", "tap Canvas/RoomSelector/DropDown",
             "tap Canvas/RoomSelector/DropDown/List/Room_0", "frames 5", "tap Canvas/RoomSelector/Items", "wait 3", "show Canvas/ItemsLog/Count");
         Assert.Matches(@"Slot_0 \[active\] \| ItemSlot \| Image \(sprite: Item_3\).*\n.*Slot_1 .*Item_7.*\n.*Slot_2 .*UnknownItemIcon", output);
         Assert.Contains("Selected [active] | Image (sprite: Item_7)", output);
         Assert.Matches("Description .*text: \"[^\"]+\"", output);
         Assert.Contains("(text: \"2/100\")", output);
         Assert.Contains("Canvas/ItemsLog/Circles/Circle_11/Token", output);
+        Assert.Contains("Slot_0 [active] | ItemSlot | Image (sprite: Item_5)", output);
         Assert.Contains("(text: \"0/3\")", output);
     }
 

@@ -85,6 +85,7 @@ public class ItemLogWindow : MonoBehaviour
     void NewRoomSelected(int id)
     {
         _roomId = id;
+        OrderItems();
         dragger.ResetContent();
         pages [0].CurrentPage = 0;
         if (pages[0].transform.position.x < pages[0].LinkedPage.transform.position.x)
