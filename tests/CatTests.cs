@@ -139,7 +139,9 @@ public class CatTests
     [Fact]
     public void OpeningAReadySlotRevealsANewItemInItsRoomThenARepeatedOneForCoins()
     {
-        string output = Run(Seed("HAPPYLEVEL_5=90"), SendCleo, "wait 10", "tap Canvas/Main/Slots/Slot_0", "wait 1", "show Canvas/BFDItem",
+        // Cleo's memento pieces are all unlocked: her trips bring items
+        string[] pieces = { "HAPPYLEVEL_5=90", "Cat_5Mementos_0=1", "Cat_5Mementos_1=1", "Cat_5Mementos_2=1", "Cat_5Mementos_3=1" };
+        string output = Run(Seed(pieces), SendCleo, "wait 10", "tap Canvas/Main/Slots/Slot_0", "wait 1", "show Canvas/BFDItem",
             "call BFD_Item.GiveGoldReward", "wait 3", "tap Canvas/BFDItem/Place", "wait 2", "find SceneCats/Cleo", "prefs");
         Assert.Contains("DescriptionLabel [active] | TextMeshProUGUI (text: \"Backyard item 0\")", output);
         Assert.Contains("placeTxt [active]", output);
@@ -148,7 +150,7 @@ public class CatTests
         Assert.Contains("SceneCats/Cleo", output);
         Assert.True(Pref(output, "gold") > 0);
 
-        output = Run(Seed("HAPPYLEVEL_5=90", "TravelTimes=5", "Room_0Item_0=1"), SendCleo, "wait 300", "tap Canvas/Main/Slots/Slot_0", "wait 1",
+        output = Run(Seed(pieces.Concat(new[] { "TravelTimes=5", "Room_0Item_0=1" }).ToArray()), SendCleo, "wait 300", "tap Canvas/Main/Slots/Slot_0", "wait 1",
             "show Canvas/BFDItem", "call BFD_Item.GiveGoldReward", "wait 5", "prefs gold");
         Assert.Contains("coolTxt [active]", output);
         Assert.Contains("BoxCoverRenderer [active] | Image (sprite: BoxRepeatedItemCover)", output);
@@ -158,9 +160,13 @@ public class CatTests
     [Fact]
     public void OpeningASlotWithAMementoUnlocksThePiece()
     {
-        string output = Run(Seed("HAPPYLEVEL_5=90"), SendCleo, "call HyperSave.SetPairedIntValue CatSlotItemList 0 0 1", "wait 10",
-            "show Canvas/Main/Slots/Slot_0/boxSprite", "tap Canvas/Main/Slots/Slot_0", "wait 1", "show Canvas/BFDMemento", "tap Canvas/BFDMemento/Puzzle",
-            "wait 3", "tap Canvas/BFDMemento/Ok", "wait 2", "prefs");
+        // one cat's trip in three brings a memento piece: 30 trips (each from a new save) make one all but certain
+        string output = "";
+        for (int trip = 0; trip < 30 && !output.Contains("sprite: mementoBox"); trip++)
+        {
+            output = Run(Seed("HAPPYLEVEL_5=90"), SendCleo, "wait 10", "show Canvas/Main/Slots/Slot_0/boxSprite", "tap Canvas/Main/Slots/Slot_0", "wait 1",
+                "show Canvas/BFDMemento", "tap Canvas/BFDMemento/Puzzle", "wait 3", "tap Canvas/BFDMemento/Ok", "wait 2", "prefs");
+        }
         Assert.Contains("sprite: mementoBox", output);
         Assert.Contains("Memento_5(Clone) [active]", output);
         Assert.Contains("Cat_5Mementos_0 = 1", output);

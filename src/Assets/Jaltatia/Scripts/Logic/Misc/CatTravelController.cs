@@ -8,6 +8,7 @@ public static class CatTravelController
     public static event Action CatSendToSteal;
 
     const int TotalSlots = 3; // CatSlotsActions.NumberOfSlots
+    const int MementoChance = 3; // placeholder: one cat's trip in three brings a memento piece
 
     public static int TravelCount
     {
@@ -40,7 +41,14 @@ public static class CatTravelController
 
         CatSlot slot = CatSlotsActions.Instance.GetFreeSlot();
         slot.ClearStealList();
-        slot.AddStealObject(eTheftTypes.GenericItem, item);
+        // a cat's trip (not the dog's, skin 0) may bring the first piece of its memento not unlocked yet
+        int piece = 0;
+        while (piece < MementoManager.MementoLimit && MementoManager.IsMementoUnlocked(skin, piece))
+            piece++;
+        if (skin != 0 && piece < MementoManager.MementoLimit && UnityEngine.Random.Range(0, MementoChance) == 0)
+            slot.AddStealObject(eTheftTypes.Memento, piece);
+        else
+            slot.AddStealObject(eTheftTypes.GenericItem, item);
         slot.SetCatSkinID(skin);
         slot.SetRoomOrigin(room);
 
