@@ -127,6 +127,7 @@ public static partial class Scene
             menu.InteractionButtons[(int)interaction] = Add<Button>(name + "/CatOptionCanvas/Interactable/" + interaction);
         }
         Make(name + "/CatOptionCanvas/NameTag").SetActive(false);
+        menu.NameLabel = Add<TMPro.TextMeshProUGUI>(name + "/CatOptionCanvas/NameTag/Name");
         Make(name + "/CatOptionCanvas/PortalPrice").SetActive(false);
         Make(name + "/Portal", typeof(Animator)).SetActive(false);
     }

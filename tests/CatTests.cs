@@ -77,6 +77,8 @@ public class CatTests
         Assert.Contains("InteractionWindow [active]", output);
         Assert.Contains("  Portal [active]", output);
         Assert.Contains("  Interactable [active]", output);
+        Assert.Contains("  NameTag [active]", output);
+        Assert.Contains("Name [active] | TextMeshProUGUI (text: \"Cleo<sprite=51>\")", output);
         Assert.Contains("InteractionWindow [inactive]", output);
     }
 

@@ -21,9 +21,10 @@ public class DogLoopTests
     public void TapAtHomeOpensTheMenuAndIsRefusedWhileAway()
     {
         string output = PlayerRun.Run(Seed("TravelTimes=6"), "frames 5", "call Doggo.OnTap", "show Canvas/DogMenu/Interactable",
-            "tap Canvas/DogMenu/Interactable/Go", "call Doggo.OnTap", "show Canvas/DogMenu/Interactable");
+            "show Canvas/DogMenu/NameTag", "tap Canvas/DogMenu/Interactable/Go", "call Doggo.OnTap", "show Canvas/DogMenu/Interactable");
         int menu = output.IndexOf("Interactable [active]");
         Assert.True(menu >= 0);
+        Assert.Contains("Name [active] | TextMeshProUGUI (text: \"Benny<sprite=51>\")", output);
         Assert.True(output.IndexOf("Interactable [inactive]", menu) > menu);
     }
 

@@ -147,6 +147,7 @@ public class Kitty : MonoBehaviour, IPointerClickHandler
     public void FillData(CatData data) // When cat is Spawned/ Added to room takes data from its ID
     {
         name = LanguageWizard.GetCatName(data.UniqueID);
+        CatOptionCanvas.NameLabel.UpdateText(name + "<sprite=51>");
         SkinID = data.UniqueID;
         IA.nodeListItt = WorldID;
         Mood.LinkedKitty = this;

@@ -360,6 +360,7 @@ public class Doggo : MonoBehaviour, IPointerClickHandler
     public void FillData(CatData data, int value)
     {
         name = LanguageWizard.GetDogName(data.UniqueID, RoomController.CurrentRoomID);
+        CatOptionCanvas.NameLabel.UpdateText(name + "<sprite=51>");
         SkinID = value;
         for (int i = 0; i < catRenderers.Count; i++)
         {
