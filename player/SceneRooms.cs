@@ -37,7 +37,7 @@ public static partial class Scene
         }
         foreach (eAnimalEvents type in Enum.GetValues(typeof(eAnimalEvents)))
         {
-            Prefab("AnimalEvents/AnimalEvent_" + type, name => Add<AnimalEvent>(name).EventType = type);
+            Prefab("AnimalEvents/AnimalEvent_" + type, name => Make(name, typeof(AnimalEvent), typeof(BoxCollider2D)).GetComponent<AnimalEvent>().EventType = type);
         }
         // an inspector reference only (SceneCatController.CatPrefab); the path just registers it
         KittyPrefab = Prefab("Prefabs/Kitty", Cat).GetComponent<Kitty>();

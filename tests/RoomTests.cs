@@ -157,11 +157,11 @@ public class RoomTests
         Assert.Contains("False", output);
         Assert.DoesNotContain("AnimalEvent_GemDog(Clone)", output);
 
-        // four hours on, the event shows in its room; the gem dog window opens
+        // four hours on, the event shows in its room; a tap on it opens the gem dog window
         string text = Regex.Replace(File.ReadAllText(save), @"(ANIMALEVENT_DATE\t)[^\n]+", "${1}01/01/2020 00:00:00");
         File.WriteAllText(save, text);
         output = PlayerRun.Run(save, "frames 5", "prefs ANIMALEVENT_STATUS", "call AnimalEventController.GetCurrentAnimal", "find AnimalEvent_",
-            "call AnimalEventUI.EnableGemDogWindow", "frames 2", "find Canvas/GemDogUI/Close");
+            "tap AnimalEvent_GemDog(Clone)", "frames 2", "find Canvas/GemDogUI/Close");
         Assert.Contains("ANIMALEVENT_STATUS = 1", output);
         Assert.Contains("AnimalEvent_GemDog(Clone)", output);
         Assert.Contains("Canvas/GemDogUI/Close", output);
