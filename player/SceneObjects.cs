@@ -344,8 +344,8 @@ public static partial class Scene
         StoreUI store = Add<StoreUI>("Canvas/Store");
         cm.Store = store.StoreWindow = Popup("Canvas/Store/Window");
         Btn("Canvas/Store/Window/Close", () => s_popups.Back());
-        Set(store, "GoldLabel", Txt("Canvas/Store/Window/Coins"));
-        Set(store, "GemLabel", Txt("Canvas/Store/Window/Gems"));
+        Set(store, "GoldLabel", Txt("Canvas/Main/CurrencyGroup/Coins/Label"));
+        Set(store, "GemLabel", Txt("Canvas/Main/CurrencyGroup/Gems/Label"));
         store.specialDeals = new GameObject[4];
         for (int i = 0; i < 4; i++) store.specialDeals[i] = Ui("Canvas/Store/Window/SpecialDeals/Deal_" + i);
         store.dealButtons = new[] { Ui("Canvas/Store/Window/SpecialDeals/Buy").transform };

@@ -67,9 +67,11 @@ public class StoreTests
         Billing.PayNext = true;
         Program.Run(new StringReader(Lines("frames 5", Store, "tap Canvas/Store/Window/SpecialDeals/Deal_0/Buy", "wait 2",
             "tap Canvas/Store/Window/Packs/Pack_0", "wait 2", "prefs gold", "prefs gems", "prefs GemDogDealBought",
-            "show Canvas/Store/Window/SpecialDeals/ClosedDoors", "log", "quit")), output, Seeded());
+            "show Canvas/Store/Window/SpecialDeals/ClosedDoors", "show Canvas/Main/CurrencyGroup", "log", "quit")), output, Seeded());
         string text = output.ToString();
         Assert.Contains(Lines("gold = 1000", "gems = 20", "GemDogDealBought = 1", "ClosedDoors [active]"), text);
+        Assert.Contains(Lines("  Coins [active]", "    Label [active] | TextMeshProUGUI (text: \"1000\")", "  Gems [active]",
+            "    Label [active] | TextMeshProUGUI (text: \"20\")"), text);
         Assert.Contains("store: purchase com.rensavia.kleptodogs.specialdeal1 paid", text);
         Assert.Contains("store: purchase com.rensavia.kleptodogs.gempack1 not paid", text);
     }

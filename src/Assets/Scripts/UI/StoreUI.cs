@@ -158,6 +158,8 @@ public class StoreUI : MonoBehaviour
 
     private void FixedUpdate()
     {
+        GoldLabel.text = Inventory.GetCoinCount().ToString();
+        GemLabel.text = Inventory.GetGemCount().ToString();
         if (StoreWindow.activeInHierarchy && TimeLeftLabel.gameObject.activeInHierarchy)
         {
             TimeLeftLabel.UpdateText(LanguageWizard.GetGameText(Google2u.Game.rowIds.General_DealEnds), 2);
