@@ -341,7 +341,7 @@ public static partial class Scene
         return pearls;
     }
 
-    // a button whose inspector call passes an int to a method of the puzzle or menu
+    // a button whose inspector call passes an int to a method of the puzzle, the menu or the cat
     static Button Key(string path, MonoBehaviour target, string method, int argument)
     {
         ButtonCall call = Add<ButtonCall>(path);

@@ -149,6 +149,7 @@ public static partial class Scene
 
         CatInteractionUI interaction = cm.catInteraction = Add<CatInteractionUI>("Canvas/CatInteraction");
         interaction.InteractionWindow = Off(Ui("Canvas/CatInteraction/InteractionWindow")).transform;
+        Btn("Canvas/CatInteraction/InteractionWindow/Close", interaction.DisableUI);
         interaction.catFeedInteraction = Add<CatFeedInteraction>("Canvas/CatInteraction/Feed");
         interaction.catFeedInteraction.FishObject = Add<Image>("Canvas/CatInteraction/Feed/Fish");
         interaction.catFeedInteraction.Fishes = Sprites("Fish", 4);
@@ -173,6 +174,7 @@ public static partial class Scene
         TimerManager timers = Add<TimerManager>("Managers/TimerManager");
         timers.ScrollingSprites = Sprites("Scrolling", 3);
         timers.timerSlots = new UISlot[3];
+        HyperAds ads = Add<HyperAds>("Managers/HyperAds");
         for (int i = 0; i < 3; i++)
         {
             string slot = "Canvas/Main/Slots/Slot_" + i;
@@ -181,7 +183,7 @@ public static partial class Scene
             Set(s, "TimerLabel", Txt(slot + "/Timer"));
             Set(s, "PortraitImage", Add<Image>(slot + "/Portrait"));
             Set(s, "Alert", Off(Ui(slot + "/Alert")));
-            s.ADBellUI = Off(Ui(slot + "/ADBell"));
+            s.ADBellUI = Off(Btn(slot + "/ADBell", () => ads.ShowRewardedVideo(e_TypeOfReward.getCatBack, s.BellCalledByAd)).gameObject);
             Set(s, "CatPreview", Ui(slot + "/CatPreview", typeof(Image), typeof(ImageSwaper)).GetComponent<ImageSwaper>());
             Set(s, "BgScroll", Ui(slot + "/Background", typeof(RawImage), typeof(RawImageScroller)).GetComponent<RawImageScroller>());
             Add<RawImageScroller>(slot + "/Background").source = Add<RawImage>(slot + "/Background");
@@ -197,8 +199,8 @@ public static partial class Scene
     static void Hud()
     {
         MainMenu menu = Add<MainMenu>("Canvas/Main/UpperGroup/Menu");
-        string[] ids = { "UI_Album_Catalog", "UI_Album_Inventory", "UI_Album_Shop", "UI_Rooms_Go" };
-        string[] buttons = { "Album", "Items", "Shop", "Rooms" };
+        string[] ids = { "UI_Album_Catalog", "UI_Album_Inventory", "UI_Album_Shop", "UI_Rooms_Go", "UI_Album_NewCat" };
+        string[] buttons = { "Album", "Items", "Shop", "Rooms", "NewCat" };
         for (int i = 0; i < buttons.Length; i++)
         {
             int call = i;
@@ -324,7 +326,7 @@ public static partial class Scene
         outside.minigames = Ui("Canvas/DogOutside/Minigames");
         Loc("Canvas/DogOutside/Minigames/Label", "UI_Album_MiniGames");
 
-        MiniGameController controller = Add<MiniGameController>("Managers/MiniGameController");
+        MiniGameController controller = s_miniGames = Add<MiniGameController>("Managers/MiniGameController");
         MiniGameUI miniUi = controller.miniGameUI = Add<MiniGameUI>("Canvas/MiniGameUI");
         miniUi.instructionSprites = Sprites("Instructions", 4);
         miniUi.scoreItem = Sprites("ScoreItem", 4);

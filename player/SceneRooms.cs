@@ -1,6 +1,6 @@
 // The rooms' part of the scene: the room prefabs (Rooms/Room_<id>/Prefab/Room_<id>) with their item, dog and cat
-// nodes, the dogs' data (DogsData/Room_<r>/CatData_<id>), the cat that SceneCatController spawns, the mementos and
-// the animal events.
+// nodes, the puzzle's opener and room 2's minigame openers, the dogs' data (DogsData/Room_<r>/CatData_<id>), the cat
+// that SceneCatController spawns, the mementos and the animal events.
 using System;
 using UnityEngine;
 using UnityEngine.UI;
@@ -9,6 +9,9 @@ public static partial class Scene
 {
     // SceneCatController.CatPrefab: the cat spawned on the room's cat nodes
     public static Kitty KittyPrefab;
+
+    // the scene's MiniGameController, which room 2's minigame openers call
+    static MiniGameController s_miniGames;
 
     // per room: RoomData.Bounds width and height (centred on the origin), maxZoomValue
     static readonly float[,] RoomSizes = { { 14, 12, 6 }, { 20, 16, 8 }, { 20, 16, 8 }, { 24, 18, 9 } };
@@ -64,7 +67,10 @@ public static partial class Scene
             room.SafeNodes[1].position = new Vector3(-w / 4, 0, 0);
             room.CatBoxNode = Make(name + "/CatBoxNode").transform;
             room.CatBoxNode.position = new Vector3(-w / 4, -h / 4, 0);
-            room.SpecialItems = new SpecialRoomItem[] { Add<NewCatBox>(name + "/CatBoxNode/NewCatBox") };
+            NewCatBox box = Add<NewCatBox>(name + "/CatBoxNode/NewCatBox");
+            room.SpecialItems = new SpecialRoomItem[] { box };
+            Add<Button>(name + "/CatBoxNode/NewCatBox").onClick.AddListener(box.OnTap);
+            Add<Button>(name + "/PuzzleOpener").onClick.AddListener(room.OpenRoomPuzzleUI);
             room.RoomPuzzleObject = Add<RoomPuzzleAction>(name + "/RoomPuzzleObject");
             room.RoomPuzzleObject.SecretObject = Make(name + "/RoomPuzzleObject/SecretObject");
             room.RoomPuzzleObject.SecretObject.SetActive(false);
@@ -72,6 +78,15 @@ public static partial class Scene
             Make(name + "/RoomPuzzleObject/PuzzleUI", typeof(RoomPuzzleUI)).SetActive(false);
             Make(name + "/logo").SetActive(false);
             Add<PoopSpawner>(name + "/PoopSpawner").roomID = r;
+            // the cat minigames open from room 2, where MiniGameController.CallCloseMiniGame comes back to
+            if (r == 2)
+            {
+                for (int game = 1; game <= 3; game++)
+                {
+                    int type = game;
+                    Add<Button>(name + "/MiniGames/" + (MiniGameController.eMiniGameType)game).onClick.AddListener(() => s_miniGames.OpenMiniGame(type));
+                }
+            }
 
             // one node list per cat slot (RoomController.nodes), walked by the cat KittyShuffle placed there
             room.polyNavInfo = Add<KleptoPolyNavInfo>(name + "/polyNavInfo");
@@ -124,8 +139,9 @@ public static partial class Scene
         menu.InteractionButtons = new Button[Enum.GetValues(typeof(eCatInteraction)).Length];
         foreach (eCatInteraction interaction in Enum.GetValues(typeof(eCatInteraction)))
         {
-            menu.InteractionButtons[(int)interaction] = Add<Button>(name + "/CatOptionCanvas/Interactable/" + interaction);
+            menu.InteractionButtons[(int)interaction] = Key(name + "/CatOptionCanvas/Interactable/" + interaction, Add<Kitty>(name), "CallMoodAction", (int)interaction);
         }
+        Add<Button>(name + "/CatOptionCanvas/Portal").onClick.AddListener(Add<Kitty>(name).TrySendToSteal);
         Make(name + "/CatOptionCanvas/NameTag").SetActive(false);
         Make(name + "/CatOptionCanvas/PortalPrice").SetActive(false);
         Make(name + "/Portal", typeof(Animator)).SetActive(false);

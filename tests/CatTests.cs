@@ -28,7 +28,7 @@ public class CatTests
         return int.Parse(Regex.Match(output, "^" + key + " = (-?\\d+)", RegexOptions.Multiline).Groups[1].Value);
     }
 
-    static readonly string[] SendCleo = { "frames 10", "tap SceneCats/Cleo", "wait 2", "call Kitty.TrySendToSteal", "wait 2" };
+    static readonly string[] SendCleo = { "frames 10", "tap SceneCats/Cleo", "wait 2", "tap SceneCats/Cleo/CatOptionCanvas/Portal", "wait 3" };
 
     static string Run(string save, string[] first, params string[] then)
     {
@@ -72,7 +72,7 @@ public class CatTests
     public void TapOpensTheCatMenuAndUnselectClosesIt()
     {
         string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=90"), "frames 10", "tap SceneCats/Cleo", "wait 2", "tap SceneCats/Cleo",
-            "show Canvas/CatInteraction/InteractionWindow", "show SceneCats/Cleo/CatOptionCanvas", "call Kitty.UnselectCat", "wait 2",
+            "show Canvas/CatInteraction/InteractionWindow", "show SceneCats/Cleo/CatOptionCanvas", "tap Canvas/CatInteraction/InteractionWindow/Close", "wait 2",
             "show Canvas/CatInteraction/InteractionWindow");
         Assert.Contains("InteractionWindow [active]", output);
         Assert.Contains("  Portal [active]", output);
@@ -95,9 +95,10 @@ public class CatTests
     [Fact]
     public void FeedingWithThreeBitesAndPettingRestoreHappiness()
     {
-        string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=0", "MOOD_5=1"), "frames 10", "tap SceneCats/Cleo", "wait 2", "call Kitty.CallMoodAction 1",
-            "drag 540 1500 540 1400", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1",
-            "prefs MOOD", "prefs HAPPYLEVEL", "call PlayerPrefs.SetInt MOOD_5 2", "call Kitty.CallMoodAction 2", "drag 540 1500 540 736", "wait 6",
+        string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=0", "MOOD_5=1"), "frames 10", "tap SceneCats/Cleo", "wait 2",
+            "tap SceneCats/Cleo/CatOptionCanvas/Interactable/Feed", "drag 540 1500 540 1400", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1",
+            "prefs MOOD", "prefs HAPPYLEVEL", "call PlayerPrefs.SetInt MOOD_5 2", "tap Canvas/CatInteraction/InteractionWindow/Close",
+            "tap SceneCats/Cleo", "wait 2", "tap SceneCats/Cleo/CatOptionCanvas/Interactable/Pet", "drag 540 1500 540 736", "wait 6",
             "prefs MOOD", "log");
         Assert.Equal(3, Regex.Matches(output, "sound: Chomp").Count);
         Assert.Contains("HAPPYLEVEL_5 = 100", output);
@@ -127,7 +128,7 @@ public class CatTests
         string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=90", "Room_1=1", "Room_2=1", "Room_3=1", "Room_3_Slot_0=5", "Room_0_Slot_0=", "TravelTimes=5"),
             "frames 10", "call Doggo.SendToSteal", "call CanvasManager.CallCanvasLoadRoom 1", "wait 3", "call Doggo.SendToSteal",
             "call CanvasManager.CallCanvasLoadRoom 2", "wait 3", "call Doggo.SendToSteal", "call CanvasManager.CallCanvasLoadRoom 3", "wait 3",
-            "tap SceneCats/Cleo", "wait 2", "call Kitty.TrySendToSteal", "wait 2", "show SceneCats/Cleo/CatOptionCanvas", "call Doggo.OnTap",
+            "tap SceneCats/Cleo", "wait 2", "tap SceneCats/Cleo/CatOptionCanvas/Portal", "wait 2", "show SceneCats/Cleo/CatOptionCanvas", "call Doggo.OnTap",
             "show Canvas/DogMenu/Interactable", "prefs");
         Assert.Contains("  Portal [inactive]", output);
         Assert.DoesNotContain("IsStealingAtRoom_3", output);
@@ -171,14 +172,14 @@ public class CatTests
     [Fact]
     public void TheCatBoxGivesTheFirstCatFreeAndANewCatCostsGems()
     {
-        string output = PlayerRun.Run(Seed("Cat_5=", "CatBox_0=", "Room_0_Slot_0="), "frames 10", "call NewCatBox.OnTap", "frames 5",
+        string output = PlayerRun.Run(Seed("Cat_5=", "CatBox_0=", "Room_0_Slot_0="), "frames 10", "tap Room_0(Clone)/CatBoxNode/NewCatBox", "frames 5",
             "tap Canvas/BFDNewCat/Ok", "wait 2", "prefs", "find SceneCats/");
         Assert.Contains("CatBox_0 = 1", output);
         Assert.Matches("Room_0_Slot_0 = [1-9]", output);
         Assert.Matches("SceneCats/[^/\\n]+\\n", output);
         Assert.DoesNotContain("gems", output);
 
-        output = PlayerRun.Run(Seed("HAPPYLEVEL_5=90"), "frames 10", "call MainMenu.TriggerMenu 4", "tap Canvas/BFDNewCat/Ok", "find Canvas/Store/Window",
+        output = PlayerRun.Run(Seed("HAPPYLEVEL_5=90"), "frames 10", "tap Canvas/Main/UpperGroup/Menu/NewCat", "tap Canvas/BFDNewCat/Ok", "find Canvas/Store/Window",
             "call PopUpManager.CloseAll", "call Inventory.AddGem 20", "tap Canvas/BFDNewCat/Ok", "wait 2", "prefs", "find SceneCats/");
         Assert.Contains("Canvas/Store/Window", output);
         Assert.Contains("gems = 5", output);

@@ -42,13 +42,13 @@ public class MiniGameTests
     [Fact]
     public void CatMinigamesFillTheNodesAndCloseBackToTheRoom()
     {
-        List<string> steps = new List<string> { "frames 10", "call MiniGameController.OpenMiniGame catcher", "wait 3" };
+        List<string> steps = new List<string> { "frames 10", "tap Room_2(Clone)/MiniGames/catcher", "wait 3" };
         for (int i = 0; i < 6; i++)
         {
             steps.AddRange(new[] { "wait 1.5", "drag 300 900 700 900", "wait 1.5", "drag 300 900 700 900", "wait 1.2", "drag 700 900 300 900", "wait 0.3", "drag 700 900 300 900" });
         }
         steps.AddRange(new[] { "show Canvas/MiniGameUI/ScoreNodes", "log" });
-        string output = PlayerRun.Run(PlayerRun.NewSave(), steps.ToArray());
+        string output = PlayerRun.Run(Seed("Room_2=1", "LastRoom=2"), steps.ToArray());
         int fish = Count(output, "sound: Chomp");
         Assert.True(fish > 0);
         // the 6th fish resets the score at once and clears the nodes 0.15 s later
@@ -56,10 +56,10 @@ public class MiniGameTests
         Assert.True(filled == fish % 6 || (fish % 6 == 0 && filled == 5));
         Assert.True(Count(output, "sound: Coin_2") >= fish / 6);
 
-        steps = new List<string> { "frames 10", "call MiniGameController.OpenMiniGame fishing", "wait 1", "drag 540 900 540 900", "show Canvas/MiniGameUI/ScoreNodes/Node_0", "log" };
+        steps = new List<string> { "frames 10", "tap Room_2(Clone)/MiniGames/fishing", "wait 1", "drag 540 900 540 900", "show Canvas/MiniGameUI/ScoreNodes/Node_0", "log" };
         for (int i = 0; i < 110; i++) steps.AddRange(new[] { "frames 12", "find MiniGame_Fishing(Clone)/Alert" });
         steps.AddRange(new[] { "tap Canvas/MiniGameUI/Close", "wait 2", "find Room_2(Clone)/RoomPuzzleObject", "find MiniGame_" });
-        output = PlayerRun.Run(PlayerRun.NewSave(), steps.ToArray());
+        output = PlayerRun.Run(Seed("Room_2=1", "LastRoom=2"), steps.ToArray());
         Assert.Contains("sound: TAP_DUST_RR1_POST", output);
         Assert.Contains("Renderer [active] | Image (disabled) (sprite: none)", output);
         Assert.Contains("MiniGame_Fishing(Clone)/Alert", output);
@@ -82,7 +82,7 @@ public class MiniGameTests
     public void RoomPuzzleRejectsAWrongCodeAndTriggersTheSecretOnTheRightOne()
     {
         string garden = "tap Canvas/RoomPuzzle/Puzzle/RoomPuzzle_0(Clone)/Flower_";
-        string output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "call RoomObject.OpenRoomPuzzleUI", garden + 4, garden + 3, garden + 1, garden + 0, garden + 2,
+        string output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "tap Room_0(Clone)/PuzzleOpener", garden + 4, garden + 3, garden + 1, garden + 0, garden + 2,
             garden + 2, "wait 1.2", "find RoomPuzzle_0(Clone)/Pearls/", "prefs SecretGems", "log", garden + 4, garden + 3, garden + 1, garden + 0, garden + 2, garden + 1,
             "wait 2", "find Canvas/RoomPuzzle", "find SecretObject", "prefs SecretGems", "log");
         int solved = output.IndexOf("sound: P_PUZZLE_FAIL");
@@ -94,7 +94,7 @@ public class MiniGameTests
         Assert.DoesNotContain("Canvas/RoomPuzzle/", output.Substring(solved));
 
         string kitchen = "tap Canvas/RoomPuzzle/Puzzle/RoomPuzzle_1(Clone)/Node_";
-        output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "call CanvasManager.CallCanvasLoadRoom 1", "wait 2", "call RoomObject.OpenRoomPuzzleUI",
+        output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "call CanvasManager.CallCanvasLoadRoom 1", "wait 2", "tap Room_1(Clone)/PuzzleOpener",
             kitchen + "2/Chip_4", "prefs SecretGems", kitchen + "1/Chip_6", kitchen + "4/Chip_7", "wait 1", "prefs SecretGems", "log");
         Assert.Contains("SecretGems_R1_S0 = 1", output);
         Assert.Contains("analytics: Puzzle:_Kitchen", output);
