@@ -248,6 +248,11 @@ public static partial class Scene
             tab.button = Btn("Canvas/Settings/Tabs/" + name, () => tabs.TriggerTab(tab));
             tab.Content = Off(Ui("Canvas/Settings/Tabs/" + name + "/Content"));
         }
+        // the music volume: the slider starts at InitMusic's level
+        Slider volume = Ui("Canvas/Settings/Tabs/Sound/Content/Volume", typeof(Slider)).GetComponent<Slider>();
+        volume.value = 0.8f;
+        volume.onValueChanged.AddListener(sound.SetMusicVolume);
+        Loc("Canvas/Settings/Tabs/Sound/Content/Volume/Label", "UI_Settings_Volume");
         Add<ImageSwapGoogleiOS>("Canvas/Settings/GooglePlay").img = Add<Image>("Canvas/Settings/GooglePlay");
     }
 

@@ -90,7 +90,7 @@ public class StartTests
     {
         string save = Finished();
         string output = PlayerRun.Run(save, "frames 5", "call SoundManager.PlaySound Coin_1", "wait 9", "tap Canvas/Main/UpperGroup/Menu/Settings", "tap Canvas/Settings/SoundOff",
-            "call SoundManager.SetMusicVolume 0", "call SoundManager.PlaySound Coin_1", "log", "prefs MU");
+            "drag 0 0 -100 0", "call SoundManager.PlaySound Coin_1", "log", "prefs MU");
         Assert.True(output.IndexOf("music: KleptoCats_2_Itro") < output.IndexOf("sound: Coin_1"));
         Assert.True(output.IndexOf("sound: Coin_1") < output.IndexOf("music: KleptoCats_2_Loop"));
         Assert.Single(Lines(output, "sound: Coin_1"));

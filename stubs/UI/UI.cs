@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI: graphics, images, buttons and layout groups as plain state.
+// Stand-in for UnityEngine.UI: graphics, images, buttons, sliders and layout groups as plain state.
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
@@ -86,6 +86,52 @@ namespace UnityEngine.UI
             {
                 onClick.Invoke();
             }
+        }
+    }
+
+    // A drag moves the value (0 to 1) by the drag's share of the slider's width, as when its handle is grabbed.
+    public class Slider : Selectable, IPointerDownHandler, IDragHandler
+    {
+        public class SliderEvent : UnityEvent<float> { }
+
+        float m_value;
+        float pressedValue;
+        float pressedX;
+
+        public SliderEvent onValueChanged { get; set; } = new SliderEvent();
+
+        public float value
+        {
+            get { return m_value; }
+            set
+            {
+                float clamped = Mathf.Clamp(value, 0f, 1f);
+                if (clamped == m_value)
+                {
+                    return;
+                }
+                m_value = clamped;
+                onValueChanged.Invoke(m_value);
+            }
+        }
+
+        public void OnPointerDown(PointerEventData eventData)
+        {
+            pressedValue = m_value;
+            pressedX = eventData.position.x;
+        }
+
+        public void OnDrag(PointerEventData eventData)
+        {
+            if (isActiveAndEnabled && IsInteractable())
+            {
+                value = pressedValue + (eventData.position.x - pressedX) / ((RectTransform)transform).rect.width;
+            }
+        }
+
+        public override string Describe()
+        {
+            return "value: " + m_value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 
