@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -100,6 +101,10 @@ public static class Program
                 break;
             case "tap":
                 Tap(Need(rest), o);
+                break;
+            case "type":
+                if (w.Count < 3) throw new ArgumentException("usage: type PATH TEXT");
+                TypeText(Need(w[1]), string.Join(" ", w.GetRange(2, w.Count - 2)));
                 break;
             case "call":
                 if (w.Count < 2) throw new ArgumentException("usage: call TYPE.METHOD [ARG...]");
@@ -287,6 +292,17 @@ public static class Program
             SendMouse(go, "OnMouseUpAsButton");
             Send<IPointerClickHandler>(go, h => h.OnPointerClick(data));
         }
+        Engine.Frame(FrameTime);
+    }
+
+    // the field at GO takes the text as typed, and the edit ends
+    static void TypeText(GameObject go, string text)
+    {
+        if (!go.activeInHierarchy) throw new ArgumentException(Path(go.transform) + " is not active");
+        TMP_InputField field = go.GetComponent<TMP_InputField>();
+        if (field == null) throw new ArgumentException("nothing at " + Path(go.transform) + " takes text");
+        field.text = field.textComponent.text = text;
+        field.onEndEdit.Invoke(text);
         Engine.Frame(FrameTime);
     }
 

@@ -432,6 +432,7 @@ public static partial class Scene
         TMP_InputField nameField = (TMP_InputField)Ui("Canvas/CatInfo/Name", typeof(TMP_InputField)).GetComponent(typeof(TMP_InputField));
         nameField.textComponent = Txt("Canvas/CatInfo/Name/Text");
         Set(info, "nameLabel", nameField);
+        nameField.onEndEdit.AddListener(info.SetName);
         Set(info, "MementoMessage", Txt("Canvas/CatInfo/Description"));
         info.choseDogBTN = Btn("Canvas/CatInfo/Choose", info.ChoseDog);
         info.dogUI = DogPreview("Canvas/CatInfo/Dog");

@@ -104,9 +104,8 @@ public class DogLoopTests
     public void DogInfoRenamesCyclesAndChoosesTheActiveDog()
     {
         string output = PlayerRun.Run(Seed("TravelTimes=6", "Room_5DOGID_2=1"), "frames 5", "call Doggo.OnTap", "tap Canvas/DogMenu/Interactable/Info",
-            "show Canvas/CatInfo/Choose", "call TMP_InputField.set_text Rex", "call CatInfoWindow.SetName Rex", "call TMP_InputField.set_text \" \"",
-            "call CatInfoWindow.SetName \" \"", "show Canvas/CatInfo/Name", "tap Canvas/CatInfo/Next", "show Canvas/CatInfo/Name", "tap Canvas/CatInfo/Choose",
-            "prefs");
+            "show Canvas/CatInfo/Choose", "type Canvas/CatInfo/Name Rex", "type Canvas/CatInfo/Name \" \"", "show Canvas/CatInfo/Name",
+            "tap Canvas/CatInfo/Next", "show Canvas/CatInfo/Name", "tap Canvas/CatInfo/Choose", "prefs");
         Assert.Contains("Choose [active] | Image (sprite: none) | Button (interactable=false)", output);
         Assert.Contains("DOGCUSTOMNAME_0Room_2 = Rex", output);
         Assert.Contains("Name [active] | TMP_InputField (text: \"Rex\")", output);

@@ -1,6 +1,7 @@
 // Stand-in for TextMesh Pro: text components, input field, font asset and the skew example component.
 using System;
 using UnityEngine;
+using UnityEngine.Events;
 using UnityEngine.UI;
 
 namespace TMPro
@@ -53,9 +54,12 @@ namespace TMPro
 
     public class TMP_InputField : Selectable
     {
+        public class SubmitEvent : UnityEvent<string> { }
+
         TMP_Text label;
 
         public string text { get; set; } = "";
+        public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
 
         public TMP_Text textComponent
         {
