@@ -139,7 +139,9 @@ public static partial class Scene
         menu.InteractionButtons = new Button[Enum.GetValues(typeof(eCatInteraction)).Length];
         foreach (eCatInteraction interaction in Enum.GetValues(typeof(eCatInteraction)))
         {
-            menu.InteractionButtons[(int)interaction] = Key(name + "/CatOptionCanvas/Interactable/" + interaction, Add<Kitty>(name), "CallMoodAction", (int)interaction);
+            // Normal is unused; Feed, Pet and Wash call the cat's mood action
+            string button = name + "/CatOptionCanvas/Interactable/" + interaction;
+            menu.InteractionButtons[(int)interaction] = interaction == eCatInteraction.Normal ? Add<Button>(button) : Key(button, Add<Kitty>(name), "CallMoodAction", (int)interaction);
         }
         Add<Button>(name + "/CatOptionCanvas/Portal").onClick.AddListener(Add<Kitty>(name).TrySendToSteal);
         Make(name + "/CatOptionCanvas/NameTag").SetActive(false);
