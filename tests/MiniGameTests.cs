@@ -100,7 +100,7 @@ public class MiniGameTests
         Assert.Contains("analytics: Puzzle:_Kitchen", output);
 
         string arrow = "tap Canvas/RoomPuzzle/Puzzle/RoomPuzzle_2(Clone)/Arrow_";
-        output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "call CanvasManager.CallCanvasLoadRoom 2", "wait 2", "call RoomObject.OpenRoomPuzzleUI",
+        output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "call CanvasManager.CallCanvasLoadRoom 2", "wait 2", "tap Room_2(Clone)/PuzzleOpener",
             arrow + 0, arrow + 2, arrow + 3, arrow + 3, arrow + 2, arrow + 0, "wait 2", "find SecretObject", "prefs SecretGems");
         Assert.Contains("Room_2(Clone)/RoomPuzzleObject/SecretObject", output);
         Assert.Contains("SecretGems_R2_S0 = 1", output);

@@ -65,7 +65,7 @@ public class RoomTests
         string save = Seed("Room_1 1");
         string output = PlayerRun.Run(save, "frames 5", "call KittyShuffle.SetCatAtRoom 0 1 0", "call CanvasManager.CallCanvasLoadRoom 1", "wait 3",
             "prefs FirstTimeInRoom_", "drag 540 900 340 900", "show Main Camera", "wait 2", "show Main Camera", "drag 540 900 -3000 -3000", "wait 2",
-            "show Main Camera", "tap SceneCats/Guapo", "wait 2", "show Main Camera", "call CatInteractionUI.DisableUI", "wait 2", "show Main Camera",
+            "show Main Camera", "tap SceneCats/Guapo", "wait 2", "show Main Camera", "tap Canvas/CatInteraction/InteractionWindow/Close", "wait 2", "show Main Camera",
             "call ItemManager.UnlockItem 90 1", "call RoomObject.UpdateItem 90", "wait 3", "show Main Camera", "find Item_90", "log");
         Assert.Contains("FirstTimeInRoom_1 = 1", output);
         MatchCollection x = Regex.Matches(output, @"Main Camera \[active\] \| Camera \(size: (\S+), at: (\S+) (\S+)\)");
@@ -104,8 +104,8 @@ public class RoomTests
     public void MainMenuOpensWindowsAndShowsButtonsByTrips()
     {
         string save = Seed("ShowMoreGamesNotificationBadge 1");
-        string output = PlayerRun.Run(save, "frames 5", "show Canvas/DogInHouse/Heart", "call MainMenu.TriggerMenu 0", "call MainMenu.TriggerMenu 1",
-            "call MainMenu.TriggerMenu 2", "call MainMenu.TriggerMenu 3", "call MainMenu.TriggerMenu 4", "frames 3",
+        string output = PlayerRun.Run(save, "frames 5", "show Canvas/DogInHouse/Heart", "tap Canvas/Main/UpperGroup/Menu/Album", "tap Canvas/Main/UpperGroup/Menu/Items",
+            "tap Canvas/Main/UpperGroup/Menu/Shop", "tap Canvas/Main/UpperGroup/Menu/Rooms", "tap Canvas/Main/UpperGroup/Menu/NewCat", "frames 3",
             "find Close", "find BFDNewCat/Cat", "tap Canvas/Main/UpperGroup/MenuButton", "find UpperGroup/Menu/Rooms", "tap Canvas/Main/UpperGroup/Menu/Settings", "frames 3",
             "tap Canvas/Settings/Tabs/Language", "show Canvas/Settings/Tabs", "show Canvas/Settings/GooglePlay",
             "call PopUpManager.CreateResourcesMenu MoreGames", "frames 3", "tap Canvas/MoreGames(Clone)/Game_0", "tap Canvas/MoreGames(Clone)/Game_1",
