@@ -136,8 +136,6 @@ public static partial class Scene
         cm.alertAlbum = Off(Ui("Canvas/Main/UpperGroup/Menu/Album/Alert"));
         cm.albumAlerts = new GameObject[7];
         for (int i = 0; i < cm.albumAlerts.Length; i++) cm.albumAlerts[i] = Off(Ui("Canvas/Main/UpperGroup/Menu/Album/Alerts/Alert_" + i));
-        Txt("Canvas/Main/CurrencyGroup/Coins/Label");
-        Txt("Canvas/Main/CurrencyGroup/Gems/Label");
         Btn("Canvas/Main/CurrencyGroup/Plus", () => cm.EnableStore());
 
         PopUpManager pm = s_popups = Add<PopUpManager>("Canvas/PopUps");
