@@ -286,13 +286,17 @@ public static class Program
         SendMouse(go, "OnMouseDown");
         Engine.Frame(FrameTime);
         Engine.SetMouse(position, false);
-        Send<IPointerUpHandler>(go, h => h.OnPointerUp(data));
-        if (go.activeInHierarchy)
+        // the release is sent in the frame that reads the button up, as Unity's event system sends it
+        Engine.Later(() =>
         {
-            SendMouse(go, "OnMouseUp");
-            SendMouse(go, "OnMouseUpAsButton");
-            Send<IPointerClickHandler>(go, h => h.OnPointerClick(data));
-        }
+            Send<IPointerUpHandler>(go, h => h.OnPointerUp(data));
+            if (go.activeInHierarchy)
+            {
+                SendMouse(go, "OnMouseUp");
+                SendMouse(go, "OnMouseUpAsButton");
+                Send<IPointerClickHandler>(go, h => h.OnPointerClick(data));
+            }
+        });
         Engine.Frame(FrameTime);
     }
 

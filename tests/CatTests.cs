@@ -98,14 +98,15 @@ public class CatTests
     public void FeedingWithThreeBitesAndPettingRestoreHappiness()
     {
         string output = PlayerRun.Run(Seed("HAPPYLEVEL_5=0", "MOOD_5=1"), "frames 10", "tap SceneCats/Cleo", "wait 2",
-            "tap SceneCats/Cleo/CatOptionCanvas/Interactable/Feed", "drag 540 1500 540 1400", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1",
+            "tap SceneCats/Cleo/CatOptionCanvas/Interactable/Feed", "drag 540 1500 540 1400", "wait 1", "prefs HAPPYLEVEL", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1", "drag 540 1500 540 736", "wait 1",
             "prefs MOOD", "prefs HAPPYLEVEL", "call PlayerPrefs.SetInt MOOD_5 2", "tap Canvas/CatInteraction/InteractionWindow/Close",
-            "tap SceneCats/Cleo", "wait 2", "tap SceneCats/Cleo/CatOptionCanvas/Interactable/Pet", "drag 540 1500 540 736", "wait 6",
+            "tap SceneCats/Cleo", "wait 2", "tap SceneCats/Cleo/CatOptionCanvas/Interactable/Pet", "wait 1", "prefs MOOD", "drag 540 1500 540 736", "wait 6",
             "prefs MOOD", "log");
+        // the taps on Feed and Pet and a fish dropped beside her do nothing; the drags onto her do
+        Assert.Equal(new[] { "0", "100" }, Regex.Matches(output, "^HAPPYLEVEL_5 = (.*)$", RegexOptions.Multiline).Select(m => m.Groups[1].Value));
         Assert.Equal(3, Regex.Matches(output, "sound: Chomp").Count);
-        Assert.Contains("HAPPYLEVEL_5 = 100", output);
+        Assert.Equal(new[] { "0", "2", "0" }, Regex.Matches(output, "^MOOD_5 = (.*)$", RegexOptions.Multiline).Select(m => m.Groups[1].Value));
         Assert.Contains("sound: Purr", output);
-        Assert.Equal(2, Regex.Matches(output, "MOOD_5 = 0").Count);
     }
 
     [Fact]

@@ -28,7 +28,8 @@ namespace UnityEngine
         internal static readonly List<Object> s_destroyQueue = new List<Object>();
         internal static readonly List<PendingInvoke> s_invokes = new List<PendingInvoke>();
         internal static int s_fixedStep;
-        // callbacks that an SDK stand-in answers on the next frame, as the real SDKs answer asynchronously
+        // callbacks run as the next frame reads its input: an SDK stand-in's answers, as the real SDKs answer asynchronously,
+        // and the player's release of a tap
         static readonly List<Action> s_later = new List<Action>();
         static readonly Dictionary<Type, Magic> s_magic = new Dictionary<Type, Magic>();
         static readonly List<string> s_log = new List<string>();
@@ -94,10 +95,10 @@ namespace UnityEngine
             Time.s_deltaTime = dt * Time.timeScale;
             Time.s_time += Time.s_deltaTime;
             Input.BeginFrame();
-            RunStarts();
             Action[] later = s_later.ToArray();
             s_later.Clear();
             foreach (Action action in later) Call(action.Method, action.Target);
+            RunStarts();
             for (int steps = 0; Time.s_fixedTime + Time.fixedDeltaTime <= Time.s_time; steps++)
             {
                 if (steps == 16)
