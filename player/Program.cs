@@ -18,12 +18,13 @@ public static class Program
         string save = "save.txt";
         for (int i = 0; i < args.Length; i++)
         {
-            if (args[i] != "--save" || i + 1 == args.Length)
+            if ((args[i] != "--save" && args[i] != "--cloud") || i + 1 == args.Length)
             {
-                Console.Error.WriteLine("usage: Player [--save FILE]");
+                Console.Error.WriteLine("usage: Player [--save FILE] [--cloud FILE]");
                 return 2;
             }
-            save = args[++i];
+            if (args[i] == "--save") save = args[++i];
+            else CloudSave.FilePath = args[++i];
         }
         return Run(Console.In, Console.Out, save);
     }

@@ -21,8 +21,15 @@ static class PlayerRun
 
     public static string Run(string save, params string[] commands)
     {
+        return Run(save, null, commands);
+    }
+
+    // with the cloud save kept in the file CLOUD across runs
+    public static string Run(string save, string cloud, string[] commands)
+    {
         string dll = Path.Combine(Path.GetDirectoryName(typeof(PlayerRun).Assembly.Location), "Player.dll");
-        ProcessStartInfo start = new ProcessStartInfo("dotnet", "\"" + dll + "\" --save \"" + save + "\"")
+        string args = "\"" + dll + "\" --save \"" + save + "\"" + (cloud == null ? "" : " --cloud \"" + cloud + "\"");
+        ProcessStartInfo start = new ProcessStartInfo("dotnet", args)
         {
             RedirectStandardInput = true,
             RedirectStandardOutput = true,

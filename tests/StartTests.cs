@@ -118,11 +118,20 @@ public class StartTests
         Assert.Contains("ad: init rewardedvideo, offerwall", output);
         Assert.Contains("facebook: app activated", output);
         Assert.DoesNotContain("notification: registered", output);
+        Assert.DoesNotContain("cloud:", output);
         // a returning start: as the app comes up unpaused, notifications are cleared and, past three trips, the save is compared with the cloud's
-        output = PlayerRun.Run(PlayerRun.Seed("TravelTimes=4"), "frames 5", "log");
+        string cloud = PlayerRun.NewSave(), first = PlayerRun.Seed("TravelTimes=4", "gold=100");
+        output = PlayerRun.Run(first, cloud, new[] { "frames 5", "log" });
         Assert.Contains("notification: registered Badge, Sound, Alert", output);
         Assert.Contains("cloud: save uploaded", output);
         Assert.Contains("notification: cleared", output);
+        // another device's save is asked: No keeps it and uploads it, Yes on the first device then loads it
+        string[] answer = { "frames 5", "show Canvas/Confirmation/Question", "tap Canvas/Confirmation/{0}", "wait 1", "prefs gold" };
+        output = PlayerRun.Run(PlayerRun.Seed("TravelTimes=6", "gold=500"), cloud, answer.Select(c => string.Format(c, "No")).ToArray());
+        Assert.Contains("There is a cloud save of your game, do you want to load it?", output);
+        Assert.Contains("gold = 500", output);
+        output = PlayerRun.Run(first, cloud, answer.Select(c => string.Format(c, "Yes")).ToArray());
+        Assert.Contains("gold = 500", output);
     }
 
     [Fact]
