@@ -450,3 +450,24 @@ public class ButtonCall : MonoBehaviour
         target.GetType().GetMethod(method, new[] { typeof(int) }).Invoke(target, BindingFlags.DoNotWrapExceptions, null, new object[] { argument }, null);
     }
 }
+
+// A clip's animation events as the inspector wires them: the clip plays from its start as its object is enabled, and
+// (there are no clips here) its events call these methods of TARGET at once, in order, in the next Update.
+public class ClipEvents : MonoBehaviour
+{
+    public MonoBehaviour target;
+    public string[] events;
+    bool playing;
+
+    void OnEnable()
+    {
+        playing = true;
+    }
+
+    void Update()
+    {
+        if (!playing) return;
+        playing = false;
+        foreach (string e in events) target.GetType().GetMethod(e).Invoke(target, BindingFlags.DoNotWrapExceptions, null, null, null);
+    }
+}

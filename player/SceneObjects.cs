@@ -621,6 +621,10 @@ public static partial class Scene
         bfd.bfdItem = Popup("Canvas/BFDItem", typeof(BFD_Item)).GetComponent<BFD_Item>();
         bfd.bfdItem.bfdKitty = Add<BFDKitty>("Canvas/BFDItem/Cat");
         bfd.bfdItem.bfdAudio = Add<BFD_Audio>("Canvas/BFDItem");
+        // the reveal's clip: as it opens the box it pays the coins, loads the item's room behind it and ends the opening
+        ClipEvents reveal = Add<ClipEvents>("Canvas/BFDItem");
+        reveal.target = bfd.bfdItem;
+        reveal.events = new[] { "GiveGoldReward", "TriggerRoomBFDRoomLoad", "FinishOpening" };
         bfd.bfdMemento = Popup("Canvas/BFDMemento", typeof(BFD_Memento)).GetComponent<BFD_Memento>();
         bfd.bfdMemento.bfdKitty = Add<BFDKitty>("Canvas/BFDMemento/Cat");
         bfd.bfdMemento.bfdAudio = Add<BFD_Audio>("Canvas/BFDMemento");
