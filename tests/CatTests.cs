@@ -144,7 +144,8 @@ public class CatTests
     public void OpeningAReadySlotRevealsANewItemInItsRoomThenARepeatedOneForCoins()
     {
         // Cleo's memento pieces are all unlocked: her trips bring items. A tap on the slot before she is back opens nothing;
-        // she is revealed while room 1 is shown: the reveal pays CAT_TRAVELREWARD and loads room 0, where her item is placed
+        // she is revealed while room 1 is shown: the reveal pays CAT_TRAVELREWARD less one (9-18, as the memento's reward) and
+        // loads room 0, where her item is placed
         string[] pieces = { "HAPPYLEVEL_5=90", "Cat_5Mementos_0=1", "Cat_5Mementos_1=1", "Cat_5Mementos_2=1", "Cat_5Mementos_3=1" };
         string output = Run(Seed(pieces.Append("Room_1=1").ToArray()), SendCleo, "tap Canvas/Main/Slots/Slot_0", "wait 1", "find Canvas/BFDItem/",
             "tap Canvas/Main/UpperGroup/Menu/Rooms", "tap Canvas/RoomSelector/DropDown", "tap Canvas/RoomSelector/DropDown/List/Room_1", "frames 5",
@@ -153,19 +154,19 @@ public class CatTests
         Assert.Contains("DescriptionLabel [active] | TextMeshProUGUI (text: \"Backyard item 0\")", output);
         Assert.Contains("placeTxt [active]", output);
         Assert.DoesNotContain("Canvas/BFDItem/", output);
-        Assert.InRange(Pref(output, "gold"), 10, 20);
+        Assert.InRange(Pref(output, "gold"), 9, 18);
         Assert.Contains("Room_0Item_0 = 1", output);
         Assert.Contains("LastRoom = 0", output);
         Assert.Contains("Room_0(Clone)/ItemNode/Item_0", output);
         Assert.Contains("IsStealingAtRoom_0 = 0", output);
         Assert.Contains("SceneCats/Cleo", output);
 
-        // a repeated item pays CAT_TRAVEL_GOLD too
+        // a repeated item pays CAT_TRAVEL_GOLD (5-14) too
         output = Run(Seed(pieces.Concat(new[] { "TravelTimes=5", "Room_0Item_0=1" }).ToArray()), SendCleo, "wait 300", "tap Canvas/Main/Slots/Slot_0", "wait 1",
             "show Canvas/BFDItem", "wait 5", "prefs gold");
         Assert.Contains("coolTxt [active]", output);
         Assert.Contains("BoxCoverRenderer [active] | Image (sprite: BoxRepeatedItemCover)", output);
-        Assert.InRange(Pref(output, "gold"), 15, 35);
+        Assert.InRange(Pref(output, "gold"), 14, 32);
     }
 
     [Fact]
