@@ -452,7 +452,7 @@ public class ButtonCall : MonoBehaviour
 }
 
 // A clip's animation events as the inspector wires them: the clip plays from its start as its object is enabled, and
-// (there are no clips here) its events call these methods of TARGET at once, in order, in the next Update.
+// (there are no clips here) its events call these methods of TARGET at once, in order, in its first Update.
 public class ClipEvents : MonoBehaviour
 {
     public MonoBehaviour target;
