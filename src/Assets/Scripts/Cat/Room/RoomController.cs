@@ -166,7 +166,7 @@ public static class RoomController
             {
                 return ItemManager.ForcedTutorialGraden[0];
             }
-            return ItemManager.ForcedTutorialGraden[CatTravelController.TravelCount - ItemManager.ForcedTutorialGraden.Length - 1];
+            return ItemManager.ForcedTutorialGraden[CatTravelController.TravelCount - ItemManager.ForcedTutorialShed.Length];
         }
             
 
