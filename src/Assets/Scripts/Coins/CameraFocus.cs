@@ -38,6 +38,7 @@ public class CameraFocus : MonoBehaviour {
     public void CallTargetAndZoom(Transform PositionToTarget, Action EndTargetCallback = null, float Offset = .7f) {
         if (FollowRoutine != null) {
             StopCoroutine(FollowRoutine);
+            PopUpManager.instance.topBlockRaycaster.raycastTarget = false;
         }
         FollowRoutine = FollowTargetAndFocus(PositionToTarget, EndTargetCallback, Offset);
         StartCoroutine(FollowRoutine);
@@ -46,6 +47,7 @@ public class CameraFocus : MonoBehaviour {
     public void CallUnfocus(Action EndCallback = null) {
         if (FollowRoutine != null) {
             StopCoroutine(FollowRoutine);
+            PopUpManager.instance.topBlockRaycaster.raycastTarget = false;
         }
         FollowRoutine = Unfocus(EndCallback);
         StartCoroutine(FollowRoutine);
