@@ -458,12 +458,13 @@ public static class LanguageWizard
     public static void SetLanguage(SystemLanguage LanguageID)
     {
         currentLanguage = LanguageID;
-        Debug.Log(_CurrentFont.name);
-        if (_CurrentFont.name == "Relay-Bold SDF")
+        Debug.Log(_CurrentFont != null ? _CurrentFont.name : "null");
+        if (_CurrentFont == null || _CurrentFont.name == "Relay-Bold SDF")
             _CurrentFont = null;
         else
         {
             Resources.UnloadAsset(_CurrentFont);
+            _CurrentFont = null;
             if (_MaterialPack != null)
                 Resources.UnloadAsset(_MaterialPack);
         }
