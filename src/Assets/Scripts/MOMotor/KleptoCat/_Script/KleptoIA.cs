@@ -351,6 +351,7 @@ public class KleptoIA : MonoBehaviour
 			totalActions++;
 
 			if (totalActions >= maxActionsBeforeWalkAgain && WPoints.Count > 1) break;
+			yield return null;
 		}
 
 		if (!changeDone && actualAction == KActions.changeNodeList && WPoints[currentWPoint].ChaneNodeAction() == KActions.walk)
