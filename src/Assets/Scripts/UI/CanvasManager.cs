@@ -152,7 +152,7 @@ public class CanvasManager : MonoBehaviour
 
     public void NoMoreNewDeal()
     {
-        PlayerPrefs.SetInt("ShowSRoomDealNotificationBadge", 0);
+        PlayerPrefs.SetInt("ShowSpecialDealNotificationBadge", 0);
         ShowNewDeals();
     }
 
