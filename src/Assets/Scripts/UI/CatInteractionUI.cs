@@ -83,9 +83,10 @@ public class CatInteractionUI : MonoBehaviour
 
     public void TrySendCatTravel()
     {
+        Kitty sentKitty = lastKitty;
         if (CallCatTravel())
         {
-            lastKitty.CatOptionCanvas.gameObject.SetActive(false);
+            sentKitty.CatOptionCanvas.gameObject.SetActive(false);
             Debug.Log("Cat Send");
         }
     }
