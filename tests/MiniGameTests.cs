@@ -47,7 +47,7 @@ public class MiniGameTests
         {
             steps.AddRange(new[] { "wait 1.5", "drag 300 900 700 900", "wait 1.5", "drag 300 900 700 900", "wait 1.2", "drag 700 900 300 900", "wait 0.3", "drag 700 900 300 900" });
         }
-        steps.AddRange(new[] { "show Canvas/MiniGameUI/ScoreNodes", "log" });
+        steps.AddRange(new[] { "show Canvas/MiniGameUI/ScoreNodes", "log", "tap Canvas/MiniGameUI/Close", "wait 3", "tap Room_2(Clone)/MiniGames/fishing", "wait 1", "show MiniGame_Catcher(Clone)", "find MiniGame_Fishing(Clone)" });
         string output = PlayerRun.Run(Seed("Room_2=1", "LastRoom=2"), steps.ToArray());
         int fish = Count(output, "sound: Chomp");
         Assert.True(fish > 0);
@@ -55,6 +55,9 @@ public class MiniGameTests
         int filled = output.Split("  Node_").Skip(1).Take(5).Count(n => n.Contains("Image (sprite: FishReward)"));
         Assert.True(filled == fish % 6 || (fish % 6 == 0 && filled == 5));
         Assert.True(Count(output, "sound: Coin_2") >= fish / 6);
+        // the fishing game opened next replaces the catcher, which is gone from the scene
+        Assert.Contains("MiniGame_Fishing(Clone)", output);
+        Assert.DoesNotContain("MiniGame_Catcher(Clone) [", output);
 
         steps = new List<string> { "frames 10", "tap Room_2(Clone)/MiniGames/fishing", "wait 1", "drag 540 900 540 900", "show Canvas/MiniGameUI/ScoreNodes/Node_0", "log" };
         for (int i = 0; i < 110; i++) steps.AddRange(new[] { "frames 12", "find MiniGame_Fishing(Clone)/Alert" });

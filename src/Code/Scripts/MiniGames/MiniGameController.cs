@@ -75,7 +75,7 @@ public class MiniGameController : MonoBehaviour
             // Close Kitty
             if (CatInteractionUI.lastKitty != null) CatInteractionUI.lastKitty.UnselectCat();
 
-            Destroy(CurrentMiniGame);
+            if (CurrentMiniGame != null) Destroy(CurrentMiniGame.gameObject);
             MiniGame prefabMinigame = Resources.Load<MiniGame>(PrefabPaths[(int)type]);
             CurrentMiniGame = Instantiate(prefabMinigame);
         }
