@@ -21,6 +21,11 @@ public class GameTextLabel : MonoBehaviour
         label.SetAllDirty();
     }
 
+    void OnDestroy()
+    {
+        LanguageWizard.LanguageChanged -= UpdateText;
+    }
+
     void UpdateText()
     {
         label.font = LanguageWizard.CurrentFont;
