@@ -9,7 +9,7 @@ public static class CatManager
 {
 	private static Dictionary<int, CatData> CatItems = new Dictionary<int, CatData>();
 
-	public static List<int> LockedCats;
+	public static List<int> LockedCats = new List<int>();
     public static List<int> _UnlockedCats;
 	public static List<int> _LockedDogs;
 	public static int MaxCats = 30;
@@ -237,13 +237,14 @@ public static class CatManager
 	{
 
 		int i = 0;
-		while (i < UnlockedCats.Count)
+		List<int> unlocked = UnlockedCats;
+		while (i < unlocked.Count)
 		{
 
-			if (!IsCatUnlocked(UnlockedCats[i]))
+			if (!IsCatUnlocked(unlocked[i]))
 			{
-				LockedCats.Add(UnlockedCats[i]);
-				UnlockedCats.RemoveAt(i);
+				LockedCats.Add(unlocked[i]);
+				unlocked.RemoveAt(i);
 
 			}
 			else
