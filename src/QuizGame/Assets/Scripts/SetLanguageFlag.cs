@@ -13,6 +13,11 @@ public class SetLanguageFlag : MonoBehaviour
         LanguageWizard.LanguageChanged += SetFlag;
     }
 
+    private void OnDestroy()
+    {
+        LanguageWizard.LanguageChanged -= SetFlag;
+    }
+
     private void OnEnable()
     {
         SetFlag();
