@@ -174,5 +174,14 @@ public class ItemLogWindow : MonoBehaviour
         DescriptionLabel.UpdateText ("");
         Resources.UnloadUnusedAssets();
     }
+    void OnDestroy()
+    {
+        if (instance == this)
+        {
+            ItemManager.ItemUnlocked -= OrderItems;
+            ItemLogPage.PageChanged -= UpdatePageCounter;
+            instance = null;
+        }
+    }
     #endregion
 }
