@@ -66,6 +66,10 @@ public class UISlot : MonoBehaviour
     {
         showCat = false;         
     }
+    void OnDestroy()
+    {
+        CatTravelController.CatSendToSteal -= CatSendToSteal;
+    }
     public bool locked = false;
     private void CatSendToSteal()
     {
