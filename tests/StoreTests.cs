@@ -87,6 +87,11 @@ public class StoreTests
         Assert.True(gold.Success, output);
         Assert.Contains("GEMDOG_COUNT = 1", output);
         Assert.Contains("kiip: moment daily_reward", output);
+
+        // the next chest two days away: the window the notification opens counts the whole hours left
+        string save = Seeded("TravelTimes 9", "GemDogNotified 1", "DailyRewardUsed 1");
+        File.AppendAllLines(save, new[] { "s\tSavedTime_Key_0\tGEMDOG_SPAWNDATE", "s\tGEMDOG_SPAWNDATE\t" + DateTime.Now.AddDays(2) });
+        Assert.Matches("Daily Reward in: 4[78]h", PlayerRun.Run(save, "frames 5", "wait 5", "show Canvas/GemDogUI/TimeLeft"));
     }
 
     [Fact]

@@ -30,7 +30,7 @@ public class GemDogManager : MonoBehaviour
 	string TimeLeft {
 		get {
 			TimeSpan timeLeft = TriggerTime - UnbiasedTime.Instance.Now ();
-			return timeLeft.Hours + "h " + timeLeft.Minutes + "m";
+			return (int)timeLeft.TotalHours + "h " + timeLeft.Minutes + "m";
 		}
 	}
 
