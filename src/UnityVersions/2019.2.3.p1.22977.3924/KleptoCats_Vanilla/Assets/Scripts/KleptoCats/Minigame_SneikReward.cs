@@ -8,6 +8,7 @@ public class Minigame_SneikReward : MiniGameReward {
 	public override void Spawn(Vector3 SpawnPosition, Vector3 Target)
 	{
 		base.Spawn(SpawnPosition,Target);
+		target = Target;
 	}
 
 	void FixedUpdate()
