@@ -182,8 +182,8 @@ public class CatTests
         Assert.Contains("sprite: mementoBox", output);
         Assert.Contains("Memento_5(Clone) [active]", output);
         Assert.Contains("Cat_5Mementos_0 = 1", output);
-        // the memento's reward is random: no coins, or 9-18
-        Assert.Matches("^(9|1[0-8])?$", Regex.Match(output, "^gold = (.*)$", RegexOptions.Multiline).Groups[1].Value);
+        // the memento's reward is random: 9-18
+        Assert.Matches("^(9|1[0-8])$", Regex.Match(output, "^gold = (.*)$", RegexOptions.Multiline).Groups[1].Value);
     }
 
     [Fact]

@@ -81,7 +81,7 @@ public class BFD_Memento : MonoBehaviour
 
     void GiveGoldReward()
     {
-        RewardToGive = !TutorialStep.TutorialFinished ? 0 : UnityEngine.Random.Range(0, 6);
+        RewardToGive = !TutorialStep.TutorialFinished ? 0 : UnityEngine.Random.Range(1, 6);
         if(RewardToGive > 0)
             ParticleManager.instance.SpawnBunch(RewardToGive, puzzleImage.transform.position, ParticleManager.instance.ParticleSprites[0], ParticleManager.eParticleTarget.coins, 0.1f, LastRewardCallBack, RewardCallback);
     }
