@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Issue "The cats": the cats' jobs driven through the player as a user would.
+// The cats' jobs driven through the player as a user would.
 public class CatTests
 {
     // tutorials finished, room 0, cat 5 ("Cleo") unlocked on room 0's only cat node, no ad bell for an hour; then these int

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Issue "The dog's loop": the dog's jobs driven through the player as a user would.
+// The dog's jobs driven through the player as a user would.
 public class DogLoopTests
 {
     // a save whose tutorials are finished and the new-room tip seen (room 2 loads unless LastRoom says otherwise), with these int prefs

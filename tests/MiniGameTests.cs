@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Issue "Minigames, puzzles, tutorial texts and the debug tools in the code", through the player as a user would.
+// Minigames, puzzles, tutorial texts and the debug tools in the code, through the player as a user would.
 public class MiniGameTests
 {
     // a save with the tutorial over and these int prefs "KEY=VALUE"

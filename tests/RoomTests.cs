@@ -3,7 +3,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Issue 8: rooms and navigation, run through the player on a save past the tutorial.
+// Rooms and navigation, run through the player on a save past the tutorial.
 public class RoomTests
 {
     // a save past the tutorial, in room 0, holding these int keys ("Room_1 1": room 1 unlocked)

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using UnityEngine.Purchasing;
 using Xunit;
 
-// Issue "Store, rewards, ads and sharing": one test per job, through the player.
+// Store, rewards, ads and sharing: one test per job, through the player.
 public class StoreTests
 {
     const string Store = "tap Canvas/Main/CurrencyGroup/Plus";
