@@ -102,7 +102,7 @@ public static class Program
                 Engine.Advance(float.Parse(w[1], CultureInfo.InvariantCulture));
                 break;
             case "tap":
-                Tap(Need(rest), o);
+                Tap(Need(rest));
                 break;
             case "type":
                 if (w.Count < 3) throw new ArgumentException("usage: type PATH TEXT");
@@ -268,7 +268,7 @@ public static class Program
         }
     }
 
-    static void Tap(GameObject go, TextWriter o)
+    static void Tap(GameObject go)
     {
         if (!go.activeInHierarchy) throw new ArgumentException(Path(go.transform) + " is not active");
         if (Handler<IPointerDownHandler>(go) == null && Handler<IPointerUpHandler>(go) == null && Handler<IPointerClickHandler>(go) == null

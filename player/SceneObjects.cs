@@ -327,7 +327,7 @@ public static partial class Scene
             Btn("Canvas/Minigames/" + games.minigames[i], () => { MinigameManager.minigame = game; games.SetMinigame(game); });
         }
         Btn("Canvas/Minigames/Close", () => s_popups.Back());
-        dog.minigames = timer.migameObj = outside.minigames = Off(games.gameObject);
+        dog.minigames = timer.migameObj = Off(games.gameObject);
         Btn("Canvas/DogOutside/Minigames", () => s_popups.OpenPopUp(games.gameObject));
         outside.minigames = Ui("Canvas/DogOutside/Minigames");
         Loc("Canvas/DogOutside/Minigames/Label", "UI_Album_MiniGames");
@@ -369,14 +369,11 @@ public static partial class Scene
         Btn("Canvas/SpecialDeal/Close", () => s_popups.Back());
         // the goods: IAP buttons (HyperStoreManager) for the gem packs, the weekly and room deals and the ultimate deal;
         // the offerwall; the daily gem (the free SellSlot and its 7 day cards) and the exchange SellSlots
-        SpecialDealUI roomDeals = Add<SpecialDealUI>("Canvas/SpecialDeal");
-        roomDeals.specialDeals = new GameObject[4];
         for (int i = 0; i < 4; i++)
         {
             int pack = i;
             Btn("Canvas/Store/Window/Packs/Pack_" + i, () => HyperStore.HyperStoreManager.BuyProduct(pack));
             Btn("Canvas/Store/Window/SpecialDeals/Deal_" + i + "/Buy", () => HyperStore.HyperStoreManager.BuyProduct(4 + pack));
-            roomDeals.specialDeals[i] = Ui("Canvas/SpecialDeal/Deal_" + i);
             Btn("Canvas/SpecialDeal/Deal_" + i + "/Buy", () => HyperStore.HyperStoreManager.BuyProduct(8 + pack));
         }
         Btn("Canvas/Store/Window/UltimateDeal/Buy", () => HyperStore.HyperStoreManager.BuyProduct(12));
@@ -537,7 +534,7 @@ public static partial class Scene
             BoutiqueLogPage logPage = shop.pagesShop[p] = Add<BoutiqueLogPage>(page);
             logPage.transform.localPosition = new Vector3(1000 * p, 0, 0);
             Set(logPage, "SlotsParent", Ui(page + "/Slots"));
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < BoutiqueLogPage.totalSlots; i++)
             {
                 BoutiqueSlot slot = Add<BoutiqueSlot>(page + "/Slots/Slot_" + i);
                 slot.goldColor = new Color(1, 0.8f, 0.2f, 1);
@@ -706,7 +703,7 @@ public static partial class Scene
     {
         int slash = path.LastIndexOf('/');
         if (slash > 0) Ui(path.Substring(0, slash));
-        GameObject go = Make(path, typeof(RectTransform));
+        Make(path, typeof(RectTransform));
         return Make(path, components);
     }
 
@@ -834,15 +831,12 @@ public static partial class Scene
 
     static Sprite Art(string name)
     {
-        Sprite sprite = Sprites(name, 1)[0];
-        sprite.name = name;
-        return sprite;
+        return Blank(name);
     }
 
     static AudioClip Clip(eSoundClips clip, float length)
     {
-        AudioClip audio = new AudioClip { name = clip.ToString(), length = length };
-        return audio;
+        return new AudioClip { name = clip.ToString(), length = length };
     }
 
     static void Unset(object owner, params string[] fields)
