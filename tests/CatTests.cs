@@ -7,7 +7,7 @@ using Xunit;
 // The cats' jobs driven through the player as a user would.
 public class CatTests
 {
-    // tutorials finished, room 0, cat 5 ("Cleo") unlocked on room 0's only cat node, no ad bell for an hour; then these int
+    // tutorials finished, room 0, cat 5 ("Cleo") unlocked on room 0's only cat node, no ad bell (LastAdBell is in 2100); then these int
     // prefs "KEY=VALUE" ("KEY=" drops a default)
     static string Seed(params string[] prefs)
     {

@@ -88,13 +88,13 @@ public class MiniGameTests
         string output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "tap Room_0(Clone)/PuzzleOpener", garden + 4, garden + 3, garden + 1, garden + 0, garden + 2,
             garden + 2, "wait 1.2", "find RoomPuzzle_0(Clone)/Pearls/", "prefs SecretGems", "log", garden + 4, garden + 3, garden + 1, garden + 0, garden + 2, garden + 1,
             "wait 2", "find Canvas/RoomPuzzle", "find SecretObject", "prefs SecretGems", "log");
-        int solved = output.IndexOf("sound: P_PUZZLE_FAIL");
+        int failed = output.IndexOf("sound: P_PUZZLE_FAIL");
         Assert.DoesNotContain("Pearls/Pearl_", output);
-        Assert.DoesNotContain("SecretGems", output.Substring(0, solved));
-        Assert.Contains("Room_0(Clone)/RoomPuzzleObject/SecretObject", output.Substring(solved));
-        Assert.Contains("SecretGems_R0_S0 = 1", output.Substring(solved));
+        Assert.DoesNotContain("SecretGems", output.Substring(0, failed));
+        Assert.Contains("Room_0(Clone)/RoomPuzzleObject/SecretObject", output.Substring(failed));
+        Assert.Contains("SecretGems_R0_S0 = 1", output.Substring(failed));
         Assert.Contains("analytics: Puzzle:_Garden", output);
-        Assert.DoesNotContain("Canvas/RoomPuzzle/", output.Substring(solved));
+        Assert.DoesNotContain("Canvas/RoomPuzzle/", output.Substring(failed));
 
         string kitchen = "tap Canvas/RoomPuzzle/Puzzle/RoomPuzzle_1(Clone)/Node_";
         output = PlayerRun.Run(PlayerRun.NewSave(), "frames 10", "call CanvasManager.CallCanvasLoadRoom 1", "wait 2", "tap Room_1(Clone)/PuzzleOpener",

@@ -68,14 +68,14 @@ public class RoomTests
             "show Main Camera", "tap SceneCats/Guapo", "wait 2", "show Main Camera", "tap Canvas/CatInteraction/InteractionWindow/Close", "wait 2", "show Main Camera",
             "call ItemManager.UnlockItem 90 1", "call RoomObject.UpdateItem 90", "wait 3", "show Main Camera", "find Item_90", "log");
         Assert.Contains("FirstTimeInRoom_1 = 1", output);
-        MatchCollection x = Regex.Matches(output, @"Main Camera \[active\] \| Camera \(size: (\S+), at: (\S+) (\S+)\)");
-        Assert.Equal(6, x.Count);
-        float dragged = float.Parse(x[0].Groups[2].Value), slid = float.Parse(x[1].Groups[2].Value);
+        MatchCollection cameras = Regex.Matches(output, @"Main Camera \[active\] \| Camera \(size: (\S+), at: (\S+) (\S+)\)");
+        Assert.Equal(6, cameras.Count);
+        float dragged = float.Parse(cameras[0].Groups[2].Value), slid = float.Parse(cameras[1].Groups[2].Value);
         Assert.True(dragged > 1f && slid > dragged, "pan " + dragged + " then slide " + slid);
-        Assert.Equal("8, 5.47 0", x[2].Groups[1].Value + ", " + x[2].Groups[2].Value + " " + x[2].Groups[3].Value);
-        Assert.Equal("3", x[3].Groups[1].Value);
-        Assert.Equal("8", x[4].Groups[1].Value);
-        Assert.Equal("-5.47", x[5].Groups[2].Value);
+        Assert.Equal("8, 5.47 0", cameras[2].Groups[1].Value + ", " + cameras[2].Groups[2].Value + " " + cameras[2].Groups[3].Value);
+        Assert.Equal("3", cameras[3].Groups[1].Value);
+        Assert.Equal("8", cameras[4].Groups[1].Value);
+        Assert.Equal("-5.47", cameras[5].Groups[2].Value);
         Assert.Contains("Room_1(Clone)/ItemNode/Item_90", output);
         Assert.Contains("sound: ITEM_POOF", output);
     }
@@ -160,8 +160,7 @@ public class RoomTests
         Assert.DoesNotContain("AnimalEvent_GemDog(Clone)", output);
 
         // four hours on, the event shows in its room; a tap on it opens the gem dog window
-        string text = Regex.Replace(File.ReadAllText(save), @"(ANIMALEVENT_DATE\t)[^\n]+", "${1}01/01/2020 00:00:00");
-        File.WriteAllText(save, text);
+        File.WriteAllText(save, Regex.Replace(File.ReadAllText(save), @"(ANIMALEVENT_DATE\t)[^\n]+", "${1}01/01/2020 00:00:00"));
         output = PlayerRun.Run(save, "frames 5", "prefs ANIMALEVENT_STATUS", "call AnimalEventController.GetCurrentAnimal", "find AnimalEvent_",
             "tap AnimalEvent_GemDog(Clone)", "frames 2", "find Canvas/GemDogUI/Close");
         Assert.Contains("ANIMALEVENT_STATUS = 1", output);

@@ -151,8 +151,7 @@ public class StartTests
         Assert.Contains("DaysReturn", File.ReadAllText(save));
 
         // GenericConfirmation: the bell's question; No (and CloseAll) end it without paying
-        save = PlayerRun.NewSave();
-        File.WriteAllText(save, "i\tTutorial_Finished_Shed\t1\ni\tTutorial_Finished_Second\t1\ni\tTutorial_Finished_Garden\t1\ni\tTravelTimes\t6\ni\tBellUsed\t1\ni\tgold\t100\n");
+        save = PlayerRun.Seed("TravelTimes=6", "BellUsed=1", "gold=100");
         output = PlayerRun.Run(save, "frames 5", "call Doggo.SendToSteal", "tap Canvas/DogOutside/Bell", "show Canvas/Confirmation/Question", "tap Canvas/Confirmation/No",
             "show Canvas/Confirmation", "tap Canvas/DogOutside/Bell", "call PopUpManager.CloseAll -1", "show Canvas/Confirmation", "prefs gold");
         Assert.Contains("(text: \"Are you sure you want to use the bell?\")", output);
