@@ -24,7 +24,7 @@ namespace Google2u
         public string _THAI; // Thai
         public string _MY;
 
-        private static Dictionary<string,int> hk;
+        private static Dictionary<string,int> mToIndexMap;
         
         public Room_2Row(string __ID
             , string __Item

@@ -180,6 +180,6 @@ namespace Google2u{
 			str += "{MY : " + _MY.ToString() + "} ";
 			return str;
 		}
-		static Dictionary<string, int> hi;
+		static Dictionary<string, int> mToIndexMap;
 	}
 }

@@ -1,5 +1,3 @@
-#define gb6U
-
 using UnityEngine;
 using TMPro;
 

@@ -22,7 +22,7 @@ public class Room_1Row : IGoogle2uRow
 	public string _MY;
 
 
-	 static Dictionary<string, int> hj;
+	 static Dictionary<string, int> mToIndexMap;
 
 	// ==================== Constructors ==================
 	public Room_1Row(string __ID, string __Item, string __EN, string __SP, string __FR, string __pt_BR, string __RU, string __CN_Simplified, string __CN_Taiwan, string __JPN, string __GER, string __ITA, string __KOR, string __THAI, string __MY)

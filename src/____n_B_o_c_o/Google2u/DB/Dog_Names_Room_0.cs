@@ -29,7 +29,7 @@ namespace Google2u
 			}
 		}
 
-		static Dictionary<string, int> hc = null;
+		static Dictionary<string, int> mToIndexMap = null;
 
 		public string GetStringDataByIndex(int index)
 		{

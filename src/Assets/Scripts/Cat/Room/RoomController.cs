@@ -213,10 +213,10 @@ public static class RoomController
             CurrentRoom.UnloadRoom();
         }
 
-        RoomObject ScriptableObjectFromResources = Resources.Load<RoomObject>("Rooms/Room_" +RoomToLoad  +"/Prefab/" + "Room_" + RoomToLoad);
+        RoomObject roomPrefab = Resources.Load<RoomObject>("Rooms/Room_" +RoomToLoad  +"/Prefab/" + "Room_" + RoomToLoad);
 
 
-        CurrentRoom = GameObject.Instantiate<RoomObject>(ScriptableObjectFromResources);
+        CurrentRoom = GameObject.Instantiate<RoomObject>(roomPrefab);
         CurrentRoom.gameObject.SetActive(true);
 
         CurrentRoom.LoadRoom();
@@ -235,18 +235,18 @@ public static class RoomController
 
     public static Sprite GetSplash(int RoomID) // get a rooms splash art
     {
-        string UrlRo = string.Empty;
+        string splashPath = string.Empty;
         if (IsRoomUnlocked(RoomID))
         {
             
-            UrlRo = "Rooms/Room_" + RoomID +"/Splash/" + "room" + RoomID;
+            splashPath = "Rooms/Room_" + RoomID +"/Splash/" + "room" + RoomID;
         }
         else
         {
-            UrlRo = "Rooms/Room_" + RoomID + "/Splash/" + "blueprint" + RoomID;
+            splashPath = "Rooms/Room_" + RoomID + "/Splash/" + "blueprint" + RoomID;
         }
 
-        return Resources.Load<Sprite>(UrlRo);
+        return Resources.Load<Sprite>(splashPath);
 
     }
 

@@ -21,7 +21,7 @@ namespace Google2u
 		public string _THAI;
 		public string _MY;
 		
-		static Dictionary<string, int> hn;
+		static Dictionary<string, int> mToIndexMap;
 		
 		public StoreRow (string __ID, string __EN, string __SP, string __FR, string __pt_BR, string __RU, string __CN_Simplified, string __CN_Taiwan, string __JPN, string __GER, string __ITA, string __KOR, string __THAI, string __MY)
 		{

@@ -86,9 +86,9 @@ public class NotificationController : MonoBehaviour
 
             string catsPlural = " " + ((i == 0) ? LanguageWizard.GetGameText(Game.rowIds.Notifications_cats_singular) : LanguageWizard.GetGameText(Game.rowIds.Notifications_cats_plural));
 
-            string seloMessage = LanguageWizard.GetGameText(comebackRandomMessage[UnityEngine.Random.Range(0, comebackRandomMessage.Length)]);
+            string randomMessage = LanguageWizard.GetGameText(comebackRandomMessage[UnityEngine.Random.Range(0, comebackRandomMessage.Length)]);
 
-            NotificationMngr.CreateNotification(DateEvents.GetDate("SteallingRoom_" + ActualRooms[i]), UnityEngine.Random.Range(0, 100) > 50 ? dogs + catsPlural : seloMessage, i + 1);
+            NotificationMngr.CreateNotification(DateEvents.GetDate("SteallingRoom_" + ActualRooms[i]), UnityEngine.Random.Range(0, 100) > 50 ? dogs + catsPlural : randomMessage, i + 1);
 
             Debug.Log(DateEvents.GetDate("SteallingRoom_" + ActualRooms[i]) + " ___ " + dogs + catsPlural);
         }
@@ -171,10 +171,10 @@ public static class NotificationMngr
             message = GetRandomNotificationMessage();
 
         }
-        CrossPlatformNotification.AndroidSpecificProperties crossPlatformNotification = new CrossPlatformNotification.AndroidSpecificProperties();
-        crossPlatformNotification.ContentTitle = "KleptoDogs";
-        crossPlatformNotification.BadgeCount = 0;
-        ArrangementNotification.AndroidProperties = crossPlatformNotification;
+        CrossPlatformNotification.AndroidSpecificProperties androidProperties = new CrossPlatformNotification.AndroidSpecificProperties();
+        androidProperties.ContentTitle = "KleptoDogs";
+        androidProperties.BadgeCount = 0;
+        ArrangementNotification.AndroidProperties = androidProperties;
 
         ArrangementNotification.AlertBody = message;
         ArrangementNotification.FireDate = returnTime;
