@@ -218,8 +218,8 @@ public static class BoutiqueManager {
                 return -1;
         }
     }
-    public static void SetCatWear(eBoutiqueTypes FixedKey, int CatId, int WearId) {
-        switch (FixedKey) {
+    public static void SetCatWear(eBoutiqueTypes type, int CatId, int WearId) {
+        switch (type) {
             case eBoutiqueTypes.Hat:
                 SaveCatWear(HyperSaveNames.FixedIntKeys.CatHat_, CatId, WearId);
                 break;

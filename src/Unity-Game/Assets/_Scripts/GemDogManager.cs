@@ -74,7 +74,7 @@ public class GemDogManager : MonoBehaviour
 		CanSpawn = true;
 	}
 
-	void RoomLoaded (RoomObject RoomID)
+	void RoomLoaded (RoomObject LoadedRoom)
 	{
 		OnGemDogPlaced (0);
 	}

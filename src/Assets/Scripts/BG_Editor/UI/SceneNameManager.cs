@@ -104,9 +104,9 @@ public class SceneNameManager : MonoBehaviour
 		StartCoroutine(this.dimOutRoutine);
 	}
 
-	public void SetName(int sprite)
+	public void SetName(int dogID)
 	{
-		this.dogID = sprite;
+		this.dogID = dogID;
 		this.sceneNameTxt.UpdateText(LanguageWizard.GetDogName(this.dogID, RoomController.CurrentRoomID), 0);
 		this.EnableUI();
 	}
