@@ -55,7 +55,7 @@ public class Dog_Description_Room_2Row : IGoogle2uRow
     public string GetStringDataByIndex(int index)
     {
         var result = string.Empty;
-        switch ((int)index) { 
+        switch (index) { 
             case 0 : {result = _KEY.ToString(); break;}
             case 1 : {result = _EN.ToString(); break;}
             case 2 : {result = _SP.ToString(); break;}
@@ -325,7 +325,7 @@ public class Dog_Description_Room_3Row : IGoogle2uRow
     public string GetStringDataByIndex(int index)
     {
         var result = string.Empty;
-        switch ((int)index) { 
+        switch (index) { 
             case 0 : {result = _KEY.ToString(); break;}
             case 1 : {result = _EN.ToString(); break;}
             case 2 : {result = _SP.ToString(); break;}

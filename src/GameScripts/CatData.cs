@@ -40,8 +40,8 @@ public class CatData : BaseGameData
 		if (TravelSprite == null || TravelSprite.Length == 0)
 		{
 			TravelSprite = new Sprite[2];
-			TravelSprite[0] = Resources.Load<Sprite>("CatTravelImages/cat-" + this.UniqueID + "a") as Sprite;
-			TravelSprite[1] = Resources.Load<Sprite>("CatTravelImages/cat-" + this.UniqueID + "b") as Sprite;
+			TravelSprite[0] = Resources.Load<Sprite>("CatTravelImages/cat-" + this.UniqueID + "a");
+			TravelSprite[1] = Resources.Load<Sprite>("CatTravelImages/cat-" + this.UniqueID + "b");
 		}
 		return TravelSprite;
 	}

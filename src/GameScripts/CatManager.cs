@@ -188,14 +188,14 @@ public static class CatManager
 			if (item != null)
 			{
 				CatItems.Add(roomID * 1000 + UniqueID, item);
-				return CatItems[roomID * 1000 + UniqueID] as CatData;
+				return CatItems[roomID * 1000 + UniqueID];
 			}
 			Debug.LogError("Could not found cat data from Resources, UniqueId: " + UniqueID);
 			return null;
 
 		}
 
-		return CatItems[roomID * 1000 +UniqueID] as CatData;
+		return CatItems[roomID * 1000 +UniqueID];
 	}
 
 	public static bool IsCatUnlocked(int UniqueID)

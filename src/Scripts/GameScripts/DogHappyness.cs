@@ -84,7 +84,7 @@ public class DogHappyness : MonoBehaviour
         {
             int lerpValue = (int)Mathf.Lerp(0, totalHappynessChange, timer / 0.5f);
             happyText.text = oldHappynessValue + lerpValue * Mathf.Sign(happynessValue - oldHappynessValue) + "%";
-            heartFill.fillAmount = (float)(oldHappynessValue + lerpValue * Mathf.Sign(happynessValue - oldHappynessValue)) / 100;
+            heartFill.fillAmount = (oldHappynessValue + lerpValue * Mathf.Sign(happynessValue - oldHappynessValue)) / 100;
             timer += Time.deltaTime;
             yield return null;
         }

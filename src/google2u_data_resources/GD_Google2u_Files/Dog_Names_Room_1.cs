@@ -136,19 +136,19 @@ namespace Google2u
         }
         public override string ToString() {
             string result = string.Empty;
-            result += "{EN : " + _EN.ToString().ToString() + "} ";
-            result += "{SP : " + _SP.ToString().ToString() + "} ";
-            result += "{FR : " + _FR.ToString().ToString() + "} ";
-            result += "{pt_BR : " + _pt_BR.ToString().ToString() + "} ";
-            result += "{RU : " + _RU.ToString().ToString() + "} ";
-            result += "{CN_Simplified : " + _CN_Simplified.ToString().ToString() + "} ";
-            result += "{CN_Taiwan : " + _CN_Taiwan.ToString().ToString() + "} ";
-            result += "{JPN : " + _JPN.ToString().ToString() + "} ";
-            result += "{GER : " + _GER.ToString().ToString() + "} ";
-            result += "{ITA : " + _ITA.ToString().ToString() + "} ";
-            result += "{KOR : " + _KOR.ToString().ToString() + "} ";
-            result += "{THAI : " + _THAI.ToString().ToString() + "} ";
-            result += "{MY : " + _MY.ToString().ToString() + "} ";
+            result += "{EN : " + _EN.ToString() + "} ";
+            result += "{SP : " + _SP.ToString() + "} ";
+            result += "{FR : " + _FR.ToString() + "} ";
+            result += "{pt_BR : " + _pt_BR.ToString() + "} ";
+            result += "{RU : " + _RU.ToString() + "} ";
+            result += "{CN_Simplified : " + _CN_Simplified.ToString() + "} ";
+            result += "{CN_Taiwan : " + _CN_Taiwan.ToString() + "} ";
+            result += "{JPN : " + _JPN.ToString() + "} ";
+            result += "{GER : " + _GER.ToString() + "} ";
+            result += "{ITA : " + _ITA.ToString() + "} ";
+            result += "{KOR : " + _KOR.ToString() + "} ";
+            result += "{THAI : " + _THAI.ToString() + "} ";
+            result += "{MY : " + _MY.ToString() + "} ";
             return result;
         }
     }

@@ -23,7 +23,7 @@ public class CatSlot {
     }
     public void SetDate(DateTime dateTime) {
         DateEvents.UpdateDatePair(SlotKey, dateTime);
-        HyperSave.SetFixedFloat(HyperSaveNames.FixedFloatKeys.CatSlotTotalSeconds_, iD, (float)GetSpanInSeconds(UnbiasedTime.Instance.Now(), dateTime));
+        HyperSave.SetFixedFloat(HyperSaveNames.FixedFloatKeys.CatSlotTotalSeconds_, iD, GetSpanInSeconds(UnbiasedTime.Instance.Now(), dateTime));
         if (dateTime != DateTime.MinValue && CatSendToSteal != null) {
             CatSendToSteal();
         }

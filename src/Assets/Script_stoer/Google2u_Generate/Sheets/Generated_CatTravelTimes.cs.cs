@@ -10,7 +10,7 @@ namespace Google2u
 	[System.Serializable]
 	public class @CatTravelTimesRow : IGoogle2uRow
 	{
-		public int @_Value = (int)0;
+		public int @_Value = 0;
 		public @String @_Type = @"";
 		public @String @_SP = @"";
 		public @String @_FR = @"";
@@ -65,7 +65,7 @@ namespace Google2u
 		public string GetStringDataByIndex(int index)
 		{
 			string ret = string.Empty;
-			switch ((int)index)
+			switch (index)
 			{
 				case 0: ret = _Value.ToString(); break;
 				case 1: ret = _Type.ToString(); break;

@@ -58,7 +58,7 @@ namespace Google2u
 		public string GetStringDataByIndex(int index)
 		{
 			string ret = string.Empty;
-			switch ((int)index)
+			switch (index)
 			{
 				case 0: ret = _KEY.ToString(); break;
 				case 1: ret = _EN.ToString(); break;
