@@ -342,7 +342,7 @@ public class StoreUI : MonoBehaviour
         }
 
         if (coinsPerPurchase[index] > 0)
-            ParticleManager.instance.SpawnBunch(5, transform.position, ParticleManager.instance.ParticleSprites[0], ParticleManager.eParticleTarget.coins, .1f, () => { TriggerCoinsReward(coinsPerPurchase[index] - 4); }, AddSingleCoin);
+            ParticleManager.instance.SpawnBunch(5, transform.position, ParticleManager.instance.ParticleSprites[0], ParticleManager.eParticleTarget.coins, .1f, () => { TriggerCoinsReward(coinsPerPurchase[index] - CoinsTicks); }, AddSingleCoin);
         if (gemsPerPurchase[index] > 0)
             ParticleManager.instance.SpawnBunch(5, dealButtons[0].position, ParticleManager.instance.ParticleSprites[1], ParticleManager.eParticleTarget.gems, .1f, () => { TriggerGemsReward(gemsPerPurchase[index] - 4); }, AddSingleReward);
     }

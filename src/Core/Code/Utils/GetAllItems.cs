@@ -35,7 +35,7 @@ public class GetAllItems : MonoBehaviour
         Inventory.AddCoins(100000);
         Inventory.AddGem(10000);
 
-        for (int i = 0; i < 30; i++)
+        for (int i = 0; i < CatManager.MaxCats; i++)
         {
             HyperSave.SetFixedInt(HyperSaveNames.FixedIntKeys.Cat_, i, 1);
         }

@@ -72,7 +72,7 @@ public class GameInitializer : MonoBehaviour
     private void SetCheckPointGardenOne()
     {
         int catUnlocked = 0;
-        for (int i = 1; i < 30; i++)
+        for (int i = 1; i < CatManager.MaxCats; i++)
         {
             if (PlayerPrefs.HasKey("Cat_" + i))
             {

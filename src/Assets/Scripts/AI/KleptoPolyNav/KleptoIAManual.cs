@@ -167,7 +167,7 @@ public class KleptoIAManual : MonoBehaviour
 
         if (actualAction == KActions.walk)
         {
-            int angle = (int)(Mathf.Atan2(agent.nextPoint.y - transform.position.y, agent.nextPoint.x - transform.position.x) * 57.29578f);
+            int angle = (int)(Mathf.Atan2(agent.nextPoint.y - transform.position.y, agent.nextPoint.x - transform.position.x) * Mathf.Rad2Deg);
             if (angle < 0)
             {
                 angle = angle + 360;
@@ -314,7 +314,7 @@ public class KleptoIAManual : MonoBehaviour
 
     IEnumerator JumpToPos(Vector2 endingPos, float timeLapse = 1, Action EndJumpCallBack = null)
     {
-        float angle = Mathf.Atan2(endingPos.y - transform.position.y, endingPos.x - transform.position.x) * 57.29578f;
+        float angle = Mathf.Atan2(endingPos.y - transform.position.y, endingPos.x - transform.position.x) * Mathf.Rad2Deg;
         if (angle < 0)
         {
             angle = angle + 360;

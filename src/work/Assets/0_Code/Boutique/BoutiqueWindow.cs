@@ -563,7 +563,7 @@ public class BoutiqueWindow : MonoBehaviour
 
   private void SetCircles()
   {
-    int count = isShop ? shopBoutiqueObjects.Count / 12 : ownBoutiqueObjects.Count / 12;
+    int count = isShop ? shopBoutiqueObjects.Count / BoutiqueLogPage.totalSlots : ownBoutiqueObjects.Count / BoutiqueLogPage.totalSlots;
     for (int i = 0; i < PageCircles.Length; i++)
     {
       if (i > count)
