@@ -64,7 +64,7 @@ public static partial class Scene
         sound.ShedMusicClip = Clip(eSoundClips.Cabin_Ambience, 30f);
 
         ParticleManager particles = Add<ParticleManager>("Managers/ParticleManager");
-        particles.ParticleSprites = new[] { Art("Coin"), Art("Gem"), Art("Fish") };
+        particles.ParticleSprites = new[] { Blank("Coin"), Blank("Gem"), Blank("Fish") };
         particles.ParticleTargets = new[] { Ui("Canvas/Main/CurrencyGroup/Coins").transform, Ui("Canvas/Main/CurrencyGroup/Gems").transform };
         GameEmmiterController emitters = Add<GameEmmiterController>("Managers/GameEmmiterController");
         emitters.emitters = Array.ConvertAll((eEmitterType[])Enum.GetValues(typeof(eEmitterType)), e => Add<ParticleSystem>("Managers/GameEmmiterController/" + e));
@@ -222,12 +222,12 @@ public static partial class Scene
         Loc("Canvas/Settings/Title", "UI_Album_Settings");
         Add<Image>("Canvas/Settings/Flag");
         SetLanguageFlag flag = Add<SetLanguageFlag>("Canvas/Settings/Flag");
-        flag.englishFlag = Art("Flag_English");
+        flag.englishFlag = Blank("Flag_English");
         List<languageFlag> flags = new List<languageFlag>();
         foreach (SystemLanguage language in LanguageWizard.supportedLanguages)
         {
             SystemLanguage chosen = language;
-            flags.Add(new languageFlag { language = language, flag = Art("Flag_" + language) });
+            flags.Add(new languageFlag { language = language, flag = Blank("Flag_" + language) });
             Btn("Canvas/Settings/Languages/" + language, () => LanguageWizard.SetLanguage(chosen));
         }
         flag.allFlags = flags.ToArray();
@@ -827,11 +827,6 @@ public static partial class Scene
         dragger.Content = Ui(path + "/Content").transform;
         dragger.PageWidth = pageWidth;
         return dragger;
-    }
-
-    static Sprite Art(string name)
-    {
-        return Blank(name);
     }
 
     static AudioClip Clip(eSoundClips clip, float length)
