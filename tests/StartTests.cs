@@ -78,6 +78,11 @@ public class StartTests
         output = PlayerRun.Run(save, "frames 5", "prefs gold", "prefs FirstLogin", "call HyperSave.LoadSerializedData", "prefs gold");
         Assert.Equal(new[] { "gold = 500", gold }, Lines(output, "gold = "));
         Assert.Equal(login, Lines(output, "FirstLogin = ")[0]);
+        // a save string edited to hold another type is refused before that type is built, and the save stays
+        File.AppendAllText(save, "s\tSD\t" + ByteUtilities.ObjectToByteString(new System.Collections.Generic.Dictionary<string, int> { { "gold", 900 } }) + "\n");
+        output = PlayerRun.Run(save, "frames 5", "call HyperSave.LoadSerializedData", "prefs gold");
+        Assert.Contains("SerializationException: Not a saved type: System.Collections.Generic.Dictionary", output);
+        Assert.Equal(new[] { gold }, Lines(output, "gold = "));
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using System.Xml.Serialization;
@@ -35,9 +36,29 @@ public static class ByteUtilities
 	{
 		MemoryStream memStream = new MemoryStream();
 		BinaryFormatter binForm = new BinaryFormatter();
+		binForm.Binder = new SavedTypesBinder(typeof(T));
 		memStream.Write(arrBytes, 0, arrBytes.Length);
 		memStream.Seek(0, SeekOrigin.Begin);
 		T obj = (T) binForm.Deserialize(memStream);
 		return obj;
+	}
+
+	//Binds only the saved type and the types of its fields, never another type the data names
+	class SavedTypesBinder : SerializationBinder
+	{
+		Type savedType;
+
+		public SavedTypesBinder(Type savedType)
+		{
+			this.savedType = savedType;
+		}
+
+		public override Type BindToType(string assemblyName, string typeName)
+		{
+			Type type = Type.GetType(typeName + ", " + assemblyName);
+			if (type == savedType || Array.Exists(savedType.GetFields(), field => field.FieldType == type))
+				return type;
+			throw new SerializationException("Not a saved type: " + typeName);
+		}
 	}
 }
